@@ -140,7 +140,7 @@ namespace Recepture
 		{
 			// Column 4 is the CompanyNameUser column in the designer's column order. A duplicate
 			// name only raises a message; the edit is kept.
-			if(this.dgvUserEditAdd[4,e.RowIndex].Value != DBNull.Value)
+			if(this.dgvUserEditAdd[4,e.RowIndex].Value != DBNull.Value && this.dgvUserEditAdd[4,e.RowIndex].Value != null)
 			{
 				foreach(USERRow userRow in dtUserEditAdd)
 				{

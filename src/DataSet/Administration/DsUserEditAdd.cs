@@ -78,7 +78,7 @@ namespace Recepture.DataSet.Administration
 
             public string CompanyNameUser
             {
-                get { try { return (string)this["CompanyNameUser"]; } catch (System.InvalidCastException e) { throw new StrongTypingException("The value for column 'CompanyNameUser' in table 'USER' is DBNull.", e); } }
+                get { return this.IsNull("CompanyNameUser") ? string.Empty : (string)this["CompanyNameUser"]; }
                 set { this["CompanyNameUser"] = value; }
             }
         }

@@ -21,4 +21,8 @@ psql_pg -d postgres -c "DO \$\$ BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE 
 psql_pg -d postgres -c "DROP DATABASE IF EXISTS recepture WITH (FORCE);"
 psql_pg -d postgres -c "CREATE DATABASE recepture OWNER recepture ENCODING 'UTF8' TEMPLATE template0;"
 PGPASSWORD=recepture psql -h localhost -U recepture -d recepture -v ON_ERROR_STOP=1 -q -f "$here/recepture.sql" >/dev/null
+# The stand-in of the price database that the purchase price update reads (stubs/recepture_cene.sql).
+psql_pg -d postgres -c "DROP DATABASE IF EXISTS recepture_cene WITH (FORCE);"
+psql_pg -d postgres -c "CREATE DATABASE recepture_cene OWNER recepture ENCODING 'UTF8' TEMPLATE template0;"
+PGPASSWORD=recepture psql -h localhost -U recepture -d recepture_cene -v ON_ERROR_STOP=1 -q -f "$here/../stubs/recepture_cene.sql" >/dev/null
 echo "database recepture is ready"

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Recepture.BusinessLayer;
 using System.IO;
+using Npgsql;
 using Recepture.Core.Utility;
 using Recepture.Core.Enumeration;
 using Recepture.DataSet.Administration.DsRecepturaEditAdd;
@@ -264,12 +265,12 @@ namespace Recepture
                 try
                 {
                     string sqlData = EncryptDecryptString.Decrypt(sqlQuery, "ENCRYPTION_KEY_PLACEHOLDER");
-                    using (SqlConnection SqlCon = new SqlConnection(Global.connectionString))
+                    using (NpgsqlConnection SqlCon = new NpgsqlConnection(Global.connectionString))
                     {
                         SqlCon.Open();
-                        SqlTransaction objTrans = null;
+                        NpgsqlTransaction objTrans = null;
                         objTrans = SqlCon.BeginTransaction();
-                        using (SqlCommand cmd = new SqlCommand(sqlData, SqlCon, objTrans))
+                        using (NpgsqlCommand cmd = new NpgsqlCommand(sqlData, SqlCon, objTrans))
                         {
                             cmd.CommandType = CommandType.Text;
                             cmd.Connection = SqlCon;

@@ -3,10 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Recepture.DataSet.Administration;
 using System.Drawing;
-using Recepture.ConvertXtoY;
 using System.Data;
-using Recepture.ExcelConnection;
-using Recepture.Core.Helper;
 using Recepture.Core.Enumeration;
 
 namespace Recepture

@@ -16,13 +16,10 @@ using System.Data.SqlClient;
 
 using Recepture.Core.Log;
 using Recepture.Core.Enumeration;
-using Recepture.Core.Administration;
 using Recepture.DataSet.Administration;
 using Recepture.DataSet.AdministrationTDE;
 
 
-using Recepture.DataSet.Powderflex;
-using Recepture.DataSet.Rilsan11;
 
 
 

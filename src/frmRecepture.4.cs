@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Configuration;
-using Recepture.UvozIzvoz;
 using Recepture.BusinessLayer;
 using Recepture.DataSet.Administration;
 using Recepture.Core;

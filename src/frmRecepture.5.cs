@@ -8,7 +8,6 @@ using Recepture.Core;
 using Recepture.DataSet.AdministrationUvoz;
 using System.Linq;
 using Recepture.Core.Utility;
-using Recepture.UvozIzvoz.FTPClient;
 using Recepture.Core.Log;
 
 namespace Recepture
@@ -195,7 +194,7 @@ namespace Recepture
             try
             {
                 dt = new DsReceptura.RECEPTURADataTable();
-                dt = Recepture.BusinessLayer.Global.receptureBL.getDelovniNalogRecepturaData(search);
+                dt = Global.receptureBL.getDelovniNalogRecepturaData(search);
                 count = dt.Rows.Count;
 
                 if (count == 1)
@@ -288,7 +287,7 @@ namespace Recepture
 
                 if (!Contains)
                 {
-                    dt = Recepture.BusinessLayer.Global.receptureBL.getRecepturaData(dtDelovniNalogRecepturaEditAdd[0].koda_recepture);
+                    dt = Global.receptureBL.getRecepturaData(dtDelovniNalogRecepturaEditAdd[0].koda_recepture);
 
                     // Other recipes are searched only when the code returns more than one row.
                     if (dt.Rows.Count > 1)

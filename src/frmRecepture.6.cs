@@ -11,7 +11,6 @@ using Recepture.Core.Enumeration;
 using Recepture.Core.Log;
 using Recepture.DataSet.Administration;
 using Recepture.DataSet.AdministrationUpdate;
-using Recepture.UvozIzvoz;
 using Microsoft.VisualBasic.FileIO;
 using System.IO;
 using System.Text.RegularExpressions;

@@ -6,24 +6,11 @@ using Recepture.BusinessLayer;
 using System.IO;
 using Recepture.Core.Utility;
 using Recepture.Core.Enumeration;
-using Recepture.DataSet.Administration.DsRecepturaEditAdd;
 using Recepture.DataSet.Administration;
-using Recepture.DataSet.Administration.DsDelovniNalogMaterial;
-using Recepture.DataSet.Administration.DsPostavkaVnos;
-using Recepture.DataSet.Administration.DsUserEditAdd;
-using Recepture.DataSet.Administration.DsReceptura;
-using Recepture.DataSet.Administration.DsDelovniNalogEditAdd;
-using Recepture.DataSet.Administration.DsDelovniNalogMaterialEditAdd;
-using Recepture.DataSet.Administration.DsStranka;
 using Recepture.Core.Log;
 using System.Data.SqlClient;
 using System.IO.Compression;
-using Recepture.Core.PDF;
 using Microsoft.VisualBasic;
-using Recepture.DataSet.Administration.DsPostavka;
-using Recepture.DataSet.Administration.DsDelovniNalog;
-using Recepture.DataSet.Administration.DsDelovniNalogDataTableAdapters;
-using Recepture.DataSet.Administration.DsMaterial;
 
 namespace Recepture
 {

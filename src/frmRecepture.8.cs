@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -7,15 +8,7 @@ using System.Windows.Forms;
 using Recepture.BusinessLayer;
 using Recepture.Core.Utility;
 using Recepture.DataSet.Administration;
-using Recepture.DataSet.Administration.DsDatumVnosaTableAdapters;
-using Recepture.DataSet.Administration.DsDelovniNalogPostavkaTableAdapters;
-using Recepture.DataSet.Administration.DsDelovniNalogMaterialEditAddTableAdapters;
-using Recepture.DataSet.Administration.DsDelovniNalogSearchTableAdapters;
-using Recepture.DataSet.Administration.DsPostavkaTableAdapters;
-using Recepture.DataSet.Administration.DsPostavkaVnosTableAdapters;
-using Recepture.Popups;
 using System.Runtime.CompilerServices;
-using Recepture.UvozIzvoz;
 
 namespace Recepture
 {
@@ -119,7 +112,7 @@ namespace Recepture
                                 pbDelovniNalogPregledLoader.Visible = false;
                             });
                         }
-                    }, token);
+                    }, token.Token);
             }
         }
 

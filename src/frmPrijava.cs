@@ -26,7 +26,8 @@ namespace Recepture
                 return;
             }
 
-            MessageBox.Show("Prijava uspešna.", "PRIJAVA");
+            new frmRecepture(userID).Show();
+            this.Hide();
         }
 
         private void btnNastavitve_Click(object sender, EventArgs e)

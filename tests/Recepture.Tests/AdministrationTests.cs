@@ -39,12 +39,17 @@ namespace Recepture.Tests
         }
 
         [Fact]
-        public void AdministratorLogsIn()
+        public void AdministratorLogsInAndClosingTheMainWindowShowsTheLoginAgain()
         {
             using (frmPrijava frm = Ui.Open(new frmPrijava()))
             {
+                Global.currentFrmPrijava = frm;
                 Login(frm, "admin", "admin");
-                Assert.Equal(new[] { "Prijava uspešna." }, Ui.Messages(() => Ui.Click(frm, "btnPrijava")));
+                Ui.Messages(() => Ui.Click(frm, "btnPrijava"));
+                frmRecepture main = Application.OpenForms.OfType<frmRecepture>().Single();
+                Assert.False(frm.Visible);
+                Ui.Messages(() => main.Close());
+                Assert.True(frm.Visible);
             }
         }
 

@@ -24,6 +24,18 @@ namespace Recepture.Tests
             CultureInfo.DefaultThreadCurrentUICulture = culture;
         }
 
+        /// <summary>The main window as the login opens it for the user (1: the seeded administrator); the message boxes of its start are closed.</summary>
+        public static frmRecepture MainWindow(int userID = 1)
+        {
+            if (Global.currentFrmPrijava == null)
+            {
+                Global.currentFrmPrijava = new frmPrijava();
+            }
+            frmRecepture main = null;
+            Messages(() => main = Open(new frmRecepture(userID)));
+            return main;
+        }
+
         /// <summary>Shows the form (its Load runs) on a thread with the program's culture.</summary>
         public static T Open<T>(T form) where T : Form
         {

@@ -109,8 +109,6 @@ namespace Recepture
         {
             if (this.validationVnosKategorijeMateriala())
             {
-                // Nothing is saved while the category grid has no current row.
-                if (dgvKategorijeMateriala.CurrentRow != null)
                 {
                     this.saveKategorijaMaterialaData();
                     this.loadDataGridViewKategorijaMateriala();

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Recepture.Core.Data;
 using Recepture.Core.Enumeration;
@@ -9,7 +12,7 @@ using Xunit;
 
 namespace Recepture.Tests
 {
-    /// <summary>Recipes through ReceptureBL and the dialogs frmMaterial, frmUvozRecepture and frmPregledRecepturZaIzbrisMateriala.</summary>
+    /// <summary>Recipes through the main window's page "Kreiranje receptur", then ReceptureBL and the dialogs frmMaterial, frmUvozRecepture and frmPregledRecepturZaIzbrisMateriala.</summary>
     public class RecepturaTests
     {
         private readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -60,41 +63,208 @@ namespace Recepture.Tests
             return Global.receptureBL.getPostavkaByIDReceptura(idRecepture).Select(p => p.koda + "=" + p.kolicina).ToArray();
         }
 
-        [Fact]
-        public void RecipeIsAddedThenEditedWithItsLinesReplaced()
+        private static int IdOf(string koda)
         {
-            string a = Material("A"), b = Material("B"), c = Material("C");
-            string koda = "R" + id;
-            Global.receptureBL.updateRecepturaData(Recipe(koda, DateTime.Now), Items(a, "600", b, "400"), ReceptureType.recepturaAdd);
+            return Global.receptureBL.selectReceptureByKoda(koda)[0].id_recepture;
+        }
 
-            DsReceptura.RECEPTURARow listed = Global.receptureBL.getRecepturaData(koda).Single();
-            DsRecepturaEditAdd.RECEPTURADataTable recipe = Global.receptureBL.selectRecepturaByID(listed.id_recepture);
-            DsPostavkaVnos.POSTAVKAVNOSDataTable items = Global.receptureBL.getMaterialPostavkaData(Global.receptureBL.getPostavkaByIDReceptura(listed.id_recepture));
-            Assert.Equal(new[] { a, b }, items.Select(i => i.material_koda));
-            Assert.Equal(new[] { "Naziv " + a, "S" + b }, new[] { items[0].material_naziv, items[1].material_sifra });
+        /// <summary>The main window on the recipe page, reached through the ribbon.</summary>
+        private static frmRecepture RecipePage()
+        {
+            frmRecepture main = Ui.MainWindow();
+            Ui.Find<TabControl>(main, "tcRibbon").SelectedTab = Ui.Find<TabPage>(main, "tpRecepture");
+            Ui.Click(main, "btnKreiranjeRecepture");
+            Assert.Same(Ui.Find<TabPage>(main, "tpKreiranjeReceptur"), Ui.Find<TabControl>(main, "tcPrikaz").SelectedTab);
+            return main;
+        }
 
-            // The form removes an item with Delete(), adds one and copies the quantities back.
-            items[0].Delete();
-            DsPostavkaVnos.POSTAVKAVNOSRow nova = items.NewPOSTAVKAVNOSRow();
-            nova.material_koda = c;
-            nova.material_kolicina = "1,5";
-            items.AddPOSTAVKAVNOSRow(nova);
-            items[0].material_kolicina = "998,5";
-            recipe[0].opis = "nov opis";
-            Global.receptureBL.updateRecepturaData(recipe, items, ReceptureType.recepturaEdit);
+        /// <summary>Switches to edit mode (its warning answered OK) and searches: the first recipe found is loaded.</summary>
+        private static void EditMode(frmRecepture main, string search)
+        {
+            Ui.Messages(() => Ui.Find<RadioButton>(main, "rbUrediStaroRecepturo").Checked = true);
+            Ui.Type(main, "tbRecepturaSearch", search);
+        }
 
-            Assert.Equal(new[] { b + "=998,5", c + "=1,5" }, Lines(listed.id_recepture));
-            Assert.Equal("nov opis", Global.receptureBL.selectRecepturaByID(listed.id_recepture)[0].opis);
+        /// <summary>Types the material code and presses Enter.</summary>
+        private static void Code(frmRecepture main, string koda)
+        {
+            Ui.Type(main, "tbRecepturaMaterialSearch", koda);
+            Ui.Key(Ui.Find<TextBox>(main, "tbRecepturaMaterialSearch"), Keys.Enter);
+        }
+
+        /// <summary>Types the quantity of the chosen material and adds the item; returns the message boxes shown.</summary>
+        private static List<string> Add(frmRecepture main, string kolicina)
+        {
+            Ui.Type(main, "tbRecepturaMaterialKolocina", kolicina);
+            return Ui.Messages(() => Ui.Click(main, "btnDodaj"));
+        }
+
+        private static void Remove(frmRecepture main, int row)
+        {
+            DataGridView grid = Ui.Find<DataGridView>(main, "dgvPostavka");
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            Ui.Click(main, "btnOdstrani");
+        }
+
+        /// <summary>The items shown as koda=kolicina.</summary>
+        private static string[] Shown(frmRecepture main)
+        {
+            return Ui.Find<DataGridView>(main, "dgvPostavka").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[2].Value).ToArray();
+        }
+
+        /// <summary>Chooses the material in the open picker.</summary>
+        private static void Pick(frmMaterial picker, string koda)
+        {
+            DataGridView grid = Ui.Find<DataGridView>(picker, "dgvMaterial");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == koda).Cells[0];
+            Ui.Click(picker, "btnIzberi");
+        }
+
+        /// <summary>Runs the step; each message box it shows is answered Yes. Returns their texts.</summary>
+        private static List<string> Yes(Action step)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.Modal && f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                        box.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                step();
+            }
+            return texts;
         }
 
         [Fact]
-        public void MigratedRecipeIsListedByDateAndChangedByKoda()
+        public void RecipesAreSearchedAndListedNewestFirst()
+        {
+            string a = Material("A");
+            Global.receptureBL.updateRecepturaData(Recipe("S" + id + "STARA", new DateTime(2020, 1, 1)), Items(a, "1000"), ReceptureType.Migracija);
+            Global.receptureBL.updateRecepturaData(Recipe("S" + id + "NOVA", DateTime.Now), Items(a, "1000"), ReceptureType.recepturaAdd);
+            using (frmRecepture main = RecipePage())
+            {
+                Ui.Type(main, "tbRecepturaSearch", "S" + id);
+                Assert.Equal(new[] { "S" + id + "NOVA", "S" + id + "STARA" },
+                    Ui.Find<DataGridView>(main, "dgvReceptura").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+                Assert.Equal("2", Ui.Find<Label>(main, "lblRecepturaCount").Text);
+            }
+        }
+
+        [Fact]
+        public void RecipeIsCreatedWithItemsByCodeAndByThePicker()
+        {
+            string a = Material("A"), b1 = Material("B1"), b2 = Material("B2"), c = Material("C");
+            using (frmRecepture main = RecipePage())
+            {
+                Code(main, a);
+                Assert.Equal("Naziv " + a, Ui.Find<TextBox>(main, "tbRecepturaMaterialNaziv").Text);
+                Add(main, "600");
+                Ui.Modal<frmMaterial>(() => Code(main, id), picker => Pick(picker, b2));
+                Add(main, "300");
+                Ui.Type(main, "tbRecepturaMaterialSearch", c);
+                Ui.Modal<frmMaterial>(() => Ui.Click(main, "btnRecepturaMaterialAdd"), picker => Pick(picker, c));
+                Add(main, "100");
+                Code(main, a);
+                Assert.Equal(new[] { "Izbrani material je že vnesen!!!" }, Add(main, "5"));
+                Assert.Equal(new[] { a + "=600", b2 + "=300", c + "=100" }, Shown(main));
+
+                Remove(main, 2);
+                Ui.Click(main, "btnPretvoriVTisoc");
+                Assert.Equal(new[] { a + "=666,67", b2 + "=333,33" }, Shown(main));
+                Assert.Equal("1000", Ui.Find<TextBox>(main, "tbRecepturaVsotaKolicine").Text);
+
+                Ui.Type(main, "tbReceptureTipRecepture", "");
+                Ui.Type(main, "tbReceptureKoeficient", "");
+                Ui.Click(main, "btnVnesiRecepturo");
+                Assert.Equal(new[] { Color.Red, Color.Red, Color.Red }, new[] { "tbReceptureTipRecepture", "tbReceptureKodaRecepture", "tbReceptureKoeficient" }.Select(n => Ui.Find<TextBox>(main, n).BackColor));
+
+                Ui.Type(main, "tbReceptureTipRecepture", "Konem");
+                Ui.Type(main, "tbReceptureKodaRecepture", "R" + id);
+                Ui.Type(main, "tbReceptureKoeficient", "1");
+                Ui.Type(main, "tbReceptureOpis", "nova");
+                Ui.Click(main, "btnVnesiRecepturo");
+                Assert.False(Ui.Find<Button>(main, "btnVnesiRecepturo").Enabled);
+            }
+            Assert.Equal(new[] { a + "=666,67", b2 + "=333,33" }, Lines(IdOf("R" + id)));
+            Assert.Equal("nova", Global.receptureBL.selectReceptureByKoda("R" + id)[0].opis);
+        }
+
+        [Fact]
+        public void RecipeIsOpenedInEditModeChangedAndSaved()
+        {
+            string a = Material("A"), b = Material("B"), c = Material("C");
+            Global.receptureBL.updateRecepturaData(Recipe("E" + id, DateTime.Now), Items(a, "600", b, "400"), ReceptureType.recepturaAdd);
+            using (frmRecepture main = RecipePage())
+            {
+                EditMode(main, "E" + id);
+                Assert.Equal("opis", Ui.Find<TextBox>(main, "tbReceptureOpis").Text);
+                Assert.Equal(new[] { a + "=600", b + "=400" }, Shown(main));
+
+                Remove(main, 0);
+                Code(main, c);
+                Add(main, "100");
+                Ui.Type(main, "tbReceptureOpis", "spremenjen");
+                Ui.Click(main, "btnPretvoriVTisoc");
+                Ui.Click(main, "btnVnesiRecepturo");
+            }
+            Assert.Equal(new[] { b + "=800", c + "=200" }, Lines(IdOf("E" + id)));
+            Assert.Equal("spremenjen", Global.receptureBL.selectReceptureByKoda("E" + id)[0].opis);
+        }
+
+        [Fact]
+        public void RecipeIsDeletedWithItsLinesInEditMode()
+        {
+            Global.receptureBL.updateRecepturaData(Recipe("D" + id, DateTime.Now), Items(Material("A"), "1000"), ReceptureType.recepturaAdd);
+            int idRecepture = IdOf("D" + id);
+            using (frmRecepture main = RecipePage())
+            {
+                EditMode(main, "D" + id);
+                Assert.Contains("Receptura trajno izbrisana.", Yes(() => Ui.Click(main, "btnRecepturaDelete")));
+                Assert.Equal(0, Ui.Find<DataGridView>(main, "dgvReceptura").RowCount);
+            }
+            Assert.Empty(Global.receptureBL.selectRecepturaByID(idRecepture));
+            Assert.Empty(Lines(idRecepture));
+        }
+
+        [Fact]
+        public void RecipeIsImportedFromATxtFileScaledAndSaved()
+        {
+            string a = Material("A"), b = Material("B");
+            string path = Path.Combine(Path.GetTempPath(), "receptura" + id + ".txt");
+            File.WriteAllText(path, "T" + id + "\n" + a + ";Prva;25\n\n" + b + "; Druga ;75\n");
+            try
+            {
+                using (frmRecepture main = RecipePage())
+                {
+                    Ui.Modal<frmUvozRecepture>(() => Ui.Click(main, "btnUvoziRecepturo"), frm =>
+                    {
+                        Ui.Type(frm, "tbDatoteka", path);
+                        Ui.Click(frm, "btnUvozi");
+                    });
+                    Assert.Equal("T" + id, Ui.Find<TextBox>(main, "tbReceptureKodaRecepture").Text);
+                    Assert.Equal("Druga", Ui.Find<DataGridView>(main, "dgvPostavka").Rows[1].Cells[1].Value);
+                    Ui.Click(main, "btnPretvoriVTisoc");
+                    Ui.Click(main, "btnVnesiRecepturo");
+                }
+                Assert.Equal(new[] { a + "=250", b + "=750" }, Lines(IdOf("T" + id)));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void MigratedRecipeIsChangedByKoda()
         {
             string a = Material("A"), b = Material("B");
             string koda = "M" + id;
             Global.receptureBL.updateRecepturaData(Recipe(koda, new DateTime(2020, 1, 1)), Items(a, "1000"), ReceptureType.Migracija);
-            Global.receptureBL.updateRecepturaData(Recipe(koda + "N", DateTime.Now), Items(b, "1000"), ReceptureType.recepturaAdd);
-            Assert.Equal(new[] { koda + "N", koda }, Global.receptureBL.getRecepturaData(koda).Select(r => r.koda_recepture));
 
             DsRecepturaEditAdd.RECEPTURADataTable recipe = Global.receptureBL.selectReceptureByKoda(koda);
             Assert.Equal(DBNull.Value, recipe.Single()["selectReceptura"]);
@@ -114,19 +284,6 @@ namespace Recepture.Tests
         }
 
         [Fact]
-        public void RecipeIsDeletedWithItsLines()
-        {
-            string koda = "D" + id;
-            Global.receptureBL.updateRecepturaData(Recipe(koda, DateTime.Now), Items(Material("A"), "1000"), ReceptureType.recepturaAdd);
-            int idRecepture = Global.receptureBL.selectReceptureByKoda(koda)[0].id_recepture;
-
-            Assert.True(Global.receptureBL.deleteRecepturaData(idRecepture));
-            Assert.Empty(Global.receptureBL.selectRecepturaByID(idRecepture));
-            Assert.Empty(Lines(idRecepture));
-            Assert.False(Global.receptureBL.deleteRecepturaData(idRecepture));
-        }
-
-        [Fact]
         public void MaterialUsedByARecipeListsItForTheDeleteCheck()
         {
             string used = Material("A"), unused = Material("B");
@@ -143,7 +300,7 @@ namespace Recepture.Tests
         }
 
         [Fact]
-        public void MaterialPickerListsByTypeAndReturnsTheChosenOne()
+        public void MaterialPickerListsByType()
         {
             string konverter = Material("90."), drugi = Material("85."), pasta = Material("12.");
             Func<ReceptureType, string[]> listed = type =>
@@ -157,35 +314,14 @@ namespace Recepture.Tests
             Assert.Equal(new[] { pasta, drugi, konverter }, listed(ReceptureType.Kreiranje_Receptur));
             Assert.Equal(new[] { konverter }, listed(ReceptureType.Konem));
             Assert.Equal(new[] { drugi, konverter }, listed(ReceptureType.Overnem));
-
-            using (frmMaterial frm = new frmMaterial(ReceptureType.Kreiranje_Receptur) { search = id })
-            {
-                Ui.Open(frm);
-                DataGridView grid = Ui.Find<DataGridView>(frm, "dgvMaterial");
-                grid.CurrentCell = grid.Rows[1].Cells[0];
-                Ui.Click(frm, "btnIzberi");
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
-                Assert.Equal(new[] { drugi, "Naziv " + drugi, "S" + drugi }, new[] { frm.materialKoda, frm.materialNaziv, frm.materialSifra });
-            }
         }
 
         [Fact]
-        public void TxtFileIsReadAndABadLineIsRefused()
+        public void TxtFileWithABadLineIsRefused()
         {
             string path = Path.Combine(Path.GetTempPath(), "receptura" + id + ".txt");
             try
             {
-                File.WriteAllText(path, "R" + id + "\n90.10;Konverter sijaj;250,5\n\n12.01; Bela pasta ;749,5\n");
-                using (frmUvozRecepture frm = Ui.Open(new frmUvozRecepture()))
-                {
-                    Ui.Type(frm, "tbDatoteka", path);
-                    Ui.Click(frm, "btnUvozi");
-                    Assert.Equal(DialogResult.OK, frm.DialogResult);
-                    Assert.Equal("R" + id, frm.kodaRecepture);
-                    Assert.Equal(new[] { "90.10|Konverter sijaj|250,5", "12.01|Bela pasta|749,5" },
-                        frm.dtMaterialZaRecepturoUvoz.Select(r => r.koda + "|" + r.naziv + "|" + r.kolicina));
-                }
-
                 File.WriteAllText(path, "R" + id + "\n90.10;Konverter sijaj;250,5\n12.01;Bela pasta\n");
                 using (frmUvozRecepture frm = Ui.Open(new frmUvozRecepture()))
                 {

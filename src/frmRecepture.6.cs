@@ -448,7 +448,9 @@ namespace Recepture
         private void btnUvoziBazo_Click(object sender, EventArgs e)
         {
             frmUvozVBazoStrank uvozVProdukcijskoBazo = new frmUvozVBazoStrank();
-            uvozVProdukcijskoBazo.ShowDialog();
+            DialogResult izbira = uvozVProdukcijskoBazo.ShowDialog();
+            if (izbira == DialogResult.Yes) izvozi();
+            if (izbira == DialogResult.OK) { _selectedPathUploadDB = uvozVProdukcijskoBazo.selectedPath; bwUploadDB.RunWorkerAsync(); }
         }
 
 

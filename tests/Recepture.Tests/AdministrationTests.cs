@@ -15,7 +15,7 @@ namespace Recepture.Tests
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
 
-        private static DsUserEditAdd.USERRow AddUserRow(DsUserEditAdd.USERDataTable dt, string name)
+        internal static DsUserEditAdd.USERRow AddUserRow(DsUserEditAdd.USERDataTable dt, string name)
         {
             DsUserEditAdd.USERRow row = dt.NewUSERRow();
             row.ime = "Ime";

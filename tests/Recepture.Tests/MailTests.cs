@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
-using System.Windows.Forms;
 using Recepture.Core.Log;
 using Xunit;
 
@@ -70,57 +69,9 @@ namespace Recepture.Tests
         }
     }
 
-    /// <summary>The mail panel (ucSendMail) and the log of handled errors.</summary>
-    public class MailTests : IClassFixture<SmtpServer>
+    /// <summary>The log of handled errors (the mail panel is tested from the main window, in ShellTests).</summary>
+    public class MailTests
     {
-        private readonly SmtpServer server;
-
-        public MailTests(SmtpServer server)
-        {
-            this.server = server;
-        }
-
-        private static ucSendMail OpenPanel(Form host)
-        {
-            ucSendMail panel = new ucSendMail { userFirstLastName = "Janez Novak", companyNameUser = "Barve d.o.o." };
-            host.Controls.Add(panel);
-            Ui.Open(host);
-            return panel;
-        }
-
-        [Fact]
-        public void MessageArrivesAtTheServerSignedWithTheUsersNameAndCompany()
-        {
-            string text = "Predlog " + Guid.NewGuid().ToString("N") + ": barva se slabše suši.";
-            using (Form host = new Form())
-            {
-                ucSendMail panel = OpenPanel(host);
-                Ui.Type(panel, "tbZadeva", "Predlog");
-                Ui.Type(panel, "tbSporocilo", text);
-                Ui.Click(panel, "btnPoslji");
-                Assert.False(panel.Visible);
-            }
-            string mail = server.Received().Single(m => m.Contains(text));
-            Assert.Contains("From: \"Janez Novak\" <recepture@localhost>", mail);
-            Assert.Contains(text + "\n\nJanez Novak\nBarve d.o.o.", mail);
-        }
-
-        [Fact]
-        public void EmptyMessageIsRefusedAndNotSentPrekliciHidesThePanel()
-        {
-            string subject = "Prazno " + Guid.NewGuid().ToString("N");
-            using (Form host = new Form())
-            {
-                ucSendMail panel = OpenPanel(host);
-                Ui.Type(panel, "tbZadeva", subject);
-                Assert.Equal(new[] { "Vnesite sporočilo." }, Ui.Messages(() => Ui.Click(panel, "btnPoslji")));
-                Assert.True(panel.Visible);
-                Ui.Click(panel, "btnPreklici");
-                Assert.False(panel.Visible);
-            }
-            Assert.DoesNotContain(server.Received(), m => m.Contains(subject));
-        }
-
         [Fact]
         public void LoggingAppendsTheTextWithItsTime()
         {

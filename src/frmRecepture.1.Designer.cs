@@ -430,7 +430,6 @@ namespace Recepture
             this.bwUploadDB = new System.ComponentModel.BackgroundWorker();
             this.ucSendMail1 = new ucSendMail();
             this.pOSTAVKADELOVNINALOGBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dgvDelovniNalogPregled = new System.Windows.Forms.DataGridView();
             this.tcRibbon.SuspendLayout();
             this.tpSifranti.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -2320,6 +2319,5 @@ namespace Recepture
         private System.ComponentModel.BackgroundWorker bwUploadDB;
         private ucSendMail ucSendMail1;
         private System.Windows.Forms.BindingSource pOSTAVKADELOVNINALOGBindingSource;
-        private System.Windows.Forms.DataGridView dgvDelovniNalogPregled;
     }
 }

@@ -437,8 +437,8 @@ namespace Recepture
             }
             else
             {
-                // When the out value is DeleteRecepturaPostavka, no error box is shown here.
-                if (outReceptureType != ReceptureType.DeleteRecepturaPostavka)
+                // No error box when the file dialog was cancelled (Pridobi_novo_bazo_nadzor).
+                if (outReceptureType != ReceptureType.Pridobi_novo_bazo_nadzor)
                 {
                     MessageBox.Show("Baza ni bila uspešno posodobljena.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -461,8 +461,8 @@ namespace Recepture
             }
             else
             {
-                // Same rule as the local import: no error box for DeleteRecepturaPostavka.
-                if (outReceptureType != ReceptureType.DeleteRecepturaPostavka)
+                // Same rule as the local import: no error box when the dialog was cancelled.
+                if (outReceptureType != ReceptureType.Pridobi_novo_bazo_nadzor)
                 {
                     MessageBox.Show("Pri izvozu baze je prišlo do napake.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }

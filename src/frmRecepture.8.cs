@@ -30,7 +30,7 @@ namespace Recepture
                 MethodInvoker method = delegate
                 {
                     dELOVNINALOGMATERIALBindingSource4.DataSource = null;
-                    dtDelovniNalogSearch = new DsDelovniNalogSearch.DELOVNINALOGMATERIALDataTable();
+                    dtDelovniNalogSearch = Global.receptureBL.multySearchDelovniNalogData();
 
                     dELOVNINALOGMATERIALBindingSource4.DataSource = dtDelovniNalogSearch.AsEnumerable()
                                                 .GroupBy(x => x.Field<int>("id_delovni_nalog"))
@@ -45,9 +45,10 @@ namespace Recepture
 
                 };
 
-                // Captured now because a later keystroke may replace searchBackgroundSource; this
-                // one is disposed only after the UI update is queued.
+                // Captured and cleared, so that the next keystroke does not cancel the source
+                // disposed here once the UI update is queued.
                 var old = searchBackgroundSource;
+                searchBackgroundSource = null;
                 Task.Factory.StartNew(() => BeginInvoke(method)).ContinueWith((res) =>
                 {
                     if (old != null)

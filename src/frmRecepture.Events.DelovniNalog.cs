@@ -578,7 +578,7 @@ namespace Recepture
                             // only through Invoke.
                             this.Invoke((MethodInvoker)delegate
                             {
-                                dgvDelovniNalogPregled.DataSource = dtSarzeRecepture;
+                                dgvDelovniNalogSearch.DataSource = dtSarzeRecepture;
 
                                 pbDelovniNalogPregledLoader.Visible = false;
                             });
@@ -614,6 +614,7 @@ namespace Recepture
                 // An empty result makes Rows[0] throw, which lands in the catch that reports that
                 // the code does not exist. Any other failure here, such as a koeficient that does
                 // not parse, shows the same message.
+                newRow.id_recepture = dtRecepturaEditAdd[0].id_recepture;
                 newRow.datum_vnosa = Convert.ToDateTime(dtRecepturaEditAdd.Rows[0]["datum_vnosa"].ToString());
                 newRow.tip_recepture = dtRecepturaEditAdd[0]["tip_recepture"].ToString();
                 newRow.koda_recepture = dtRecepturaEditAdd[0]["koda_recepture"].ToString();

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -16,7 +18,7 @@ using Xunit;
 
 namespace Recepture.Tests
 {
-    /// <summary>Work orders: prices, the PDF, saving, the searches, the reprint and the dialogs of the work-order screen.</summary>
+    /// <summary>Work orders: prices, the PDF, saving, the searches and the reprint, through the main window where a user reaches them.</summary>
     public class DelovniNalogTests
     {
         public DelovniNalogTests()
@@ -147,6 +149,29 @@ namespace Recepture.Tests
             return text.ToString();
         }
 
+        /// <summary>Pumps the window's messages until the condition holds (workers and continuations report through Invoke).</summary>
+        private static void Pocakaj(Func<bool> pogoj)
+        {
+            DateTime konec = DateTime.Now.AddSeconds(15);
+            while (!pogoj())
+            {
+                Assert.True(DateTime.Now < konec, "timed out");
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        private static List<int> Nalogi(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(((DataRowView)r.DataBoundItem)["id_delovni_nalog"])).ToList();
+        }
+
+        /// <summary>The Posamezno column of the work order's grid.</summary>
+        private static string[] Kolicine(frmRecepture main)
+        {
+            return Ui.Find<DataGridView>(main, "dgvDelovniNalogPostavka").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["posamezno"].FormattedValue.ToString()).ToArray();
+        }
+
         [Fact]
         public void CalculationPriceGivesEachLineItsUnitPricesTimesQuantity()
         {
@@ -225,7 +250,7 @@ namespace Recepture.Tests
         }
 
         [Fact]
-        public void SavedOrderGetsTheShownNumberAndComesBackFromSearchesAndReprint()
+        public void SavedOrderGetsTheShownNumber()
         {
             Podatki podatki = new Podatki();
             DsDelovniNalog.DELOVNINALOGDataTable zadnji = Global.receptureBL.getDelovniNalog("");
@@ -236,23 +261,6 @@ namespace Recepture.Tests
             Assert.Equal(predviden, id);
             zadnji = Global.receptureBL.getDelovniNalog("");
             Assert.True(zadnji[zadnji.Rows.Count - 1].id_delovni_nalog >= id);
-
-            DsDelovniNalogSearch.DELOVNINALOGMATERIALRow najden = Global.receptureBL.selectSarzeRecepturaMultiSearch("r" + podatki.u + "  stranka", 1, 50).Single();
-            Assert.Equal(id, najden.id_delovni_nalog);
-            Assert.Equal("Stranka " + podatki.u, najden.nazivStranke);
-            Assert.Equal("Opomba " + podatki.u, najden.DNOpomba);
-            Assert.Equal("Admin", najden.userIme);
-            Assert.Equal(1, najden.kolicinaKG);
-            Assert.Contains(Global.receptureBL.selectSarzeRecepturaOpenSearch(1, 50), r => r.id_delovni_nalog == id);
-            Assert.Contains(Global.receptureBL.multySearchDelovniNalogData(), r => r.id_delovni_nalog == id && r.koda_recepture == "R" + podatki.u);
-
-            DsDelovniNalogMaterialEditAdd.DELOVNINALOGMATERIALDataTable postavke = Global.receptureBL.selectDelovniNalogMaterialByID(id);
-            Assert.Equal(new[] { "40." + podatki.u, "90." + podatki.u }, postavke.Select(p => p.koda));
-            Assert.Equal(new[] { "300", "1000" }, postavke.Select(p => p.sestevekPostavk));
-            Assert.Equal(2, postavke[1].id_vrstaMateriala);
-            Assert.Equal("S" + podatki.u, Global.receptureBL.selectDelovniNalogStrankaByID(id)[0].sifra);
-            Assert.Equal("R" + podatki.u, Global.receptureBL.selectDelovniNalogRecepturaByID(id)[0].koda_recepture);
-            Assert.Equal(podatki.idRecepture, Global.receptureBL.selectDelovniNalogByID(id)[0].id_recepture);
         }
 
         [Fact]
@@ -287,69 +295,198 @@ namespace Recepture.Tests
         }
 
         [Fact]
-        public void ReprintShowsTheSavedOrderAndMakesItsPdf()
+        public void OrderForALoadedRecipeIsSavedWithItsId()
         {
             Podatki podatki = new Podatki();
-            int id = podatki.Shrani("S" + podatki.u);
-
-            using (frmReprintDelovniNalog frm = new frmReprintDelovniNalog(id) { prikaziCeno = false, checkPosamezno = true, checkProgresivno = false })
+            using (frmRecepture main = Ui.MainWindow())
             {
-                Ui.Open(frm);
-                DataGridView grid = Ui.Find<DataGridView>(frm, "dgvReprintPostavke");
-                Assert.Equal(2, grid.Rows.Count);
-                Assert.False(grid.Columns["nabavnaCena"].Visible);
-                Assert.False(grid.Columns["progresivno"].Visible);
-                Assert.Contains("Stranka " + podatki.u, Ui.Find<Label>(frm, "lblReprintStranka").Text);
-
-                string pdf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["PdfFolder"], "DelovniNalog_" + id + ".pdf");
-                List<string> messages = null;
-                ZOrodji(new Dictionary<string, string>(), () => messages = Ui.Messages(() => Ui.Click(frm, "btnReprintPdf")));
-                Assert.Single(messages, m => m.StartsWith("Pri kreiranju PDF je prišlo do napake!!!"));
-                Assert.Contains("DELOVNI NALOG št. " + id, PdfText(pdf));
-                Assert.Contains("Pasta čžš " + podatki.u, PdfText(pdf));
+                TextBox koda = Ui.Find<TextBox>(main, "tbDelovniNalogRecepturaKoda");
+                koda.Text = "R" + podatki.u;
+                Assert.Empty(Ui.Messages(() => Ui.Key(koda, Keys.Enter)));
+                Assert.Empty(Ui.Messages(() => Ui.Click(main, "btnDelovniNalogKreiraj")));
+                int id = Global.receptureBL.selectSarzeRecepturaMultiSearch("R" + podatki.u, 1, 50).Single().id_delovni_nalog;
+                Assert.Equal(podatki.idRecepture, Global.receptureBL.selectDelovniNalogByID(id)[0].id_recepture);
+                Assert.Equal(podatki.idRecepture, Global.receptureBL.selectDelovniNalogRecepturaByID(id)[0].id_recepture);
             }
         }
 
         [Fact]
-        public void PickersReturnTheChosenCustomerAndRecipeAndPreviewShowsTheLines()
+        public void PregledSearchListsTheMatchingOrdersAndDoubleClickReprints()
         {
             Podatki podatki = new Podatki();
-            Podatki drugi = new Podatki();
-            Database.InTransaction((con, tran) => Database.Execute(con, tran,
-                "UPDATE STRANKA SET nazivStranke = @n WHERE sifra IN (@a, @b)", Database.P("n", "Stranka " + podatki.u + drugi.u), Database.P("a", "S" + podatki.u), Database.P("b", "S" + drugi.u)));
-            Database.InTransaction((con, tran) => Database.Execute(con, tran,
-                "UPDATE RECEPTURA SET koda_recepture = @k WHERE id_recepture IN (@a, @b)", Database.P("k", "R" + podatki.u), Database.P("a", podatki.idRecepture), Database.P("b", drugi.idRecepture)));
-
-            using (frmStranka frm = new frmStranka { strankaSearch = podatki.u + drugi.u })
+            int prvi = podatki.Shrani("S" + podatki.u);
+            int drugi = podatki.Shrani("");
+            using (frmRecepture main = Ui.MainWindow())
             {
-                Ui.Open(frm);
-                DataGridView grid = Ui.Find<DataGridView>(frm, "dgvStranka");
-                Assert.Equal(2, grid.Rows.Count);
-                grid.CurrentCell = grid.Rows[1].Cells[0];
-                Ui.Key(grid, Keys.Return);
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
-                Assert.Equal("Stranka " + podatki.u + drugi.u, frm.nazivStranke);
-                Assert.Equal(grid.Rows[1].Cells[0].Value, frm.strankaSifra);
+                Ui.Click(main, "btnPregledDelovnegaNaloga");
+                DataGridView grid = Ui.Find<DataGridView>(main, "dgvDelovniNalogSearch");
+                // The start lists page 1 of all orders, newest first.
+                Pocakaj(() => Nalogi(grid).Contains(drugi));
+                Assert.True(grid.Rows.Count <= 50);
+                Assert.Equal(Nalogi(grid).OrderByDescending(x => x), Nalogi(grid));
+
+                Ui.Type(main, "tbDelovniNalogSearch", "R" + podatki.u);
+                Pocakaj(() => Nalogi(grid).SequenceEqual(new[] { drugi, prvi }));
+                Ui.Type(main, "tbDelovniNalogSearch", "Stranka " + podatki.u);
+                Pocakaj(() => Nalogi(grid).SequenceEqual(new[] { prvi }));
+
+                // A double-click reprints the order: the dialog shows it and makes its PDF.
+                string pdf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["PdfFolder"], "DelovniNalog_" + prvi + ".pdf");
+                File.Delete(pdf);
+                string stranka = null;
+                Ui.Modal<frmReprintDelovniNalog>(() => typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) }), frm =>
+                    {
+                        stranka = Ui.Find<Label>(frm, "lblReprintStranka").Text;
+                        ZOrodji(new Dictionary<string, string> { { "xdg-open", "exit 0" } }, () => Ui.Click(frm, "btnReprintPdf"));
+                    });
+                Assert.Equal("Stranka: Stranka " + podatki.u, stranka);
+                Assert.Contains("DELOVNI NALOG št. " + prvi, PdfText(pdf));
             }
+        }
 
-            using (frmReceptura frm = new frmReceptura { search = "R" + podatki.u })
+        [Fact]
+        public void ClearedCmbSearchListsAllOrdersAndTypingAgainFilters()
+        {
+            Podatki podatki = new Podatki();
+            int prvi = podatki.Shrani("S" + podatki.u);
+            int drugi = podatki.Shrani("");
+            using (frmRecepture main = Ui.MainWindow())
             {
-                Ui.Open(frm);
-                DataGridView grid = Ui.Find<DataGridView>(frm, "dgvReceptura");
-                Assert.Equal(2, grid.Rows.Count);
-                grid.CurrentCell = grid.Rows[1].Cells[0];
-                Ui.Click(frm, "btnRecepturaIzberi");
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
-                Assert.Equal(drugi.idRecepture, frm.idRecepture);
+                DataGridView grid = Ui.Find<DataGridView>(main, "dgvDelovniNalogSearch");
+                Label stevilo = Ui.Find<Label>(main, "lblDelovniNalogCountShowReceptur");
+                // The start's page 1 first, so that it does not come after the filter.
+                Pocakaj(() => Nalogi(grid).Contains(drugi));
+                Ui.Type(main, "cmbSearch", "R" + podatki.u);
+                Pocakaj(() => Nalogi(grid).OrderBy(x => x).SequenceEqual(new[] { prvi, drugi }) && stevilo.Text == "2");
+                Ui.Type(main, "cmbSearch", "");
+                Pocakaj(() => Nalogi(grid).Count > 2 && Nalogi(grid).Contains(prvi) && stevilo.Text == grid.Rows.Count.ToString());
+                Ui.Type(main, "cmbSearch", "Stranka " + podatki.u);
+                Pocakaj(() => Nalogi(grid).SequenceEqual(new[] { prvi }) && stevilo.Text == "1");
             }
+        }
 
-            using (frmPreviewPostavk frm = new frmPreviewPostavk { DtDelovniNalogMaterialEditAdd = podatki.Nalog("").Item3, pogledKolicina = true, pogledProgresivno = false, sumKolicinaG = "1", sumKolicinaML = "0,8" })
+        [Fact]
+        public void OrderWithTwoConvertersIsPreviewedSavedAndPrinted()
+        {
+            // A recipe of the pasta alone; the converter 1 gives 60 % pasta, a second converter 90.2x.
+            Podatki podatki = new Podatki();
+            string u = podatki.u;
+            Database.InTransaction((con, tran) =>
             {
-                Ui.Open(frm);
-                DataGridView grid = Ui.Find<DataGridView>(frm, "dgvPreviewPostavk");
-                Assert.Equal("Pasta čžš " + podatki.u, grid.Rows[0].Cells["nazivMateriala"].Value);
-                Assert.False(grid.Columns["progresivno"].Visible);
-                Assert.Equal("SKUPAJ: 1 kg / 0,8 l", Ui.Find<Label>(frm, "lblPreviewSumKolicina").Text);
+                Database.Execute(con, tran, "UPDATE MATERIAL SET pastaProcent = 60 WHERE sifra = @s", Database.P("s", "K" + u));
+                Database.Execute(con, tran, "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, specificnaTeza, id_vrsteMateriala) VALUES (@s, @k, 'Konverter dva', '0,8', 2)",
+                    Database.P("s", "D" + u), Database.P("k", "90.2" + u));
+                int id = Convert.ToInt32(Database.Scalar(con, tran, "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture) VALUES (now(), 1, @k) RETURNING id_recepture", Database.P("k", "Q" + u)));
+                Database.Execute(con, tran, "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES (@k, @r, '300')", Database.P("k", "40." + u), Database.P("r", id));
+            });
+            using (frmRecepture main = Ui.MainWindow())
+            {
+                TextBox stranka = Ui.Find<TextBox>(main, "tbDelovniNalogNazivStrankeSearch");
+                stranka.Text = u;
+                Ui.Key(stranka, Keys.Enter);
+                Assert.Equal("Stranka " + u, stranka.Text);
+                foreach (string[] korak in new[] { new[] { "tbDelovniNalogRecepturaKoda", "Q" + u }, new[] { "tbDelovniNalogKonverterEna", "90." + u } })
+                {
+                    TextBox box = Ui.Find<TextBox>(main, korak[0]);
+                    box.Text = korak[1];
+                    Assert.Empty(Ui.Messages(() => Ui.Key(box, Keys.Enter)));
+                }
+                Assert.Equal(new[] { "180,00", "820,00" }, Kolicine(main));
+                Assert.Equal("60", Ui.Find<TextBox>(main, "tbDelovniNalogPastaProcent").Text);
+
+                // Percentages are typed in the box that has the focus.
+                main.ActiveControl = Ui.Find<TextBox>(main, "tbDelovniNalogPastaProcent");
+                Ui.Type(main, "tbDelovniNalogPastaProcent", "70");
+                Assert.Equal("30", Ui.Find<TextBox>(main, "tbDelovniNalogKonverterEnaProcent").Text);
+                TextBox drugi = Ui.Find<TextBox>(main, "tbDelovniNalogKonverterDva");
+                drugi.Text = "90.2" + u;
+                Assert.Empty(Ui.Messages(() => Ui.Key(drugi, Keys.Enter)));
+                main.ActiveControl = Ui.Find<TextBox>(main, "tbDelovniNalogKonverterDvaProcent");
+                Ui.Type(main, "tbDelovniNalogKonverterDvaProcent", "10");
+                Assert.Equal("20", Ui.Find<TextBox>(main, "tbDelovniNalogKonverterEnaProcent").Text);
+
+                Ui.Type(main, "tbDelovniNalogVnesiKolicino", "2");
+                Assert.Equal(new[] { "420,00", "1.053,33", "526,67" }, Kolicine(main));
+                Ui.Find<RadioButton>(main, "rbLitri").Checked = true;
+                Assert.Equal("l", Ui.Find<Label>(main, "lblDelovniNalogMerskaEnota").Text);
+                Ui.Find<RadioButton>(main, "rbGrami").Checked = true;
+                Assert.Equal(new[] { "420,00", "1.053,33", "526,67" }, Kolicine(main));
+
+                int vrstic = 0;
+                Ui.Modal<frmPreviewPostavk>(() => Ui.Click(main, "btnDelovniNalogPreview"), frm => vrstic = Ui.Find<DataGridView>(frm, "dgvPreviewPostavk").Rows.Count);
+                Assert.Equal(3, vrstic);
+
+                string stevilka = Ui.Find<Label>(main, "lblStevilkaDelovnegaNaloga").Text;
+                ZOrodji(new Dictionary<string, string> { { "xdg-open", "exit 0" } }, () => Assert.Empty(Ui.Messages(() => Ui.Click(main, "btnDelovniNalogNatisni"))));
+                Assert.Equal("", Ui.Find<TextBox>(main, "tbDelovniNalogRecepturaKoda").Text);
+                Assert.Equal("", stranka.Text);
+                Assert.NotEqual(stevilka, Ui.Find<Label>(main, "lblStevilkaDelovnegaNaloga").Text);
+
+                DsDelovniNalogSearch.DELOVNINALOGMATERIALRow nalog = Global.receptureBL.selectSarzeRecepturaMultiSearch("Q" + u, 1, 50).Single();
+                Assert.Equal("Stranka " + u, nalog.nazivStranke);
+                Assert.Equal(2, nalog.kolicinaKG);
+                Assert.Equal(new[] { "420,00", "1.053,33", "526,67" }, Global.receptureBL.selectDelovniNalogMaterialByID(nalog.id_delovni_nalog).Select(m => m.kolicina));
+                string pdf = PdfText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["PdfFolder"], "DelovniNalog_" + stevilka + ".pdf"));
+                Assert.Contains("DELOVNI NALOG št. " + stevilka, pdf);
+                Assert.Contains("Q" + u, pdf);
+                Assert.Contains("Konverter dva", pdf);
+            }
+        }
+
+        [Fact]
+        public void SeveralMatchesOpenThePickersEnterPrintsPocistiClearsAndEmptyFieldsTurnRed()
+        {
+            Podatki podatki = new Podatki();
+            string u = podatki.u;
+            string sifra = new Random().Next(100000000, 999999999).ToString();
+            Database.InTransaction((con, tran) =>
+            {
+                Database.Execute(con, tran, "INSERT INTO STRANKA (sifra, nazivStranke) VALUES (@s, @n), (@t, @m)",
+                    Database.P("s", "T" + u), Database.P("n", "Stranka " + u + " B"), Database.P("t", sifra), Database.P("m", "Številka " + u));
+                Database.Execute(con, tran, "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture) VALUES (now(), 1, @k)", Database.P("k", "R" + u));
+            });
+            using (frmRecepture main = Ui.MainWindow())
+            {
+                TextBox stranka = Ui.Find<TextBox>(main, "tbDelovniNalogNazivStrankeSearch");
+                stranka.Text = sifra;
+                Ui.Key(stranka, Keys.Enter);
+                Assert.Equal("Številka " + u, stranka.Text);
+                stranka.Text = "Stranka " + u;
+                Ui.Modal<frmStranka>(() => Ui.Key(stranka, Keys.Enter), frm =>
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "dgvStranka");
+                    grid.CurrentCell = grid.Rows[1].Cells[0];
+                    Ui.Key(grid, Keys.Return);
+                });
+                Assert.Equal("Stranka " + u + " B", stranka.Text);
+
+                TextBox koda = Ui.Find<TextBox>(main, "tbDelovniNalogRecepturaKoda");
+                koda.Text = "R" + u;
+                Ui.Modal<frmReceptura>(() => Ui.Key(koda, Keys.Enter), frm => Ui.Click(frm, "btnRecepturaIzberi"));
+                Assert.Equal(new[] { "700,00", "300,00" }, Kolicine(main));
+
+                // Enter in the quantity saves the order and makes its PDF.
+                TextBox kolicina = Ui.Find<TextBox>(main, "tbDelovniNalogVnesiKolicino");
+                ZOrodji(new Dictionary<string, string> { { "xdg-open", "exit 0" } }, () => Assert.Empty(Ui.Messages(() => Ui.Key(kolicina, Keys.Enter))));
+                int id = Global.receptureBL.selectSarzeRecepturaMultiSearch("R" + u, 1, 50).Single().id_delovni_nalog;
+                Assert.Equal(podatki.idRecepture, Global.receptureBL.selectDelovniNalogByID(id)[0].id_recepture);
+                Assert.Equal("T" + u, Global.receptureBL.selectDelovniNalogByID(id)[0].sifra_stranke);
+
+                koda.Text = "R" + u;
+                Ui.Modal<frmReceptura>(() => Ui.Key(koda, Keys.Enter), frm => Ui.Click(frm, "btnRecepturaIzberi"));
+                Ui.Type(main, "tbDelovniNalogOpomba", "opomba");
+                // Počisti clears the order; one with a converter line (type 2) is saved first.
+                Ui.Click(main, "btnDelovniNalogPocisti");
+                Assert.Equal(new[] { "", "", "1" }, new[] { koda.Text, Ui.Find<TextBox>(main, "tbDelovniNalogOpomba").Text, kolicina.Text });
+                Assert.Empty(Kolicine(main));
+                Assert.Equal(new[] { "opomba", "" }, Global.receptureBL.selectSarzeRecepturaMultiSearch("R" + u, 1, 50).Select(n => n.DNOpomba));
+
+                kolicina.Text = "";
+                Ui.Click(main, "btnDelovniNalogKreiraj");
+                Assert.Equal(Color.Red, koda.BackColor);
+                Assert.Equal(Color.Red, kolicina.BackColor);
+                Assert.Equal(2, Global.receptureBL.selectSarzeRecepturaMultiSearch("R" + u, 1, 50).Count);
             }
         }
     }

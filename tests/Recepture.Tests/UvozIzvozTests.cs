@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Security.Cryptography;
+using System.Windows.Forms;
 using Npgsql;
-using Recepture.BusinessLayer.AdministrationUpdate;
 using Recepture.Core.Data;
 using Recepture.Core.Utility;
 using Recepture.DataSet.AdministrationUpdate;
@@ -17,35 +19,138 @@ namespace Recepture.Tests
     {
         private const string kljuc = "ENCRYPTION_KEY_PLACEHOLDER";
 
-        [Fact]
-        public void ExportReadsEveryRowOfTheTables()
+        /// <summary>Runs the step; in the file dialog it opens (Mono's) the file name is typed and Open/Save clicked, or for null Cancel.</summary>
+        private static void Datoteka(Action step, string datoteka)
         {
-            string oznaka = Guid.NewGuid().ToString("N").Substring(0, 10);
-            int idRecepture = 0;
-            Database.InTransaction((con, tran) =>
+            using (Timer timer = new Timer { Interval = 50 })
             {
-                Database.Execute(con, tran, "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, nabavnaCena, id_vrsteMateriala) VALUES (@s, @k, 'izvoz', '12,5', 1)",
-                    Database.P("s", "S" + oznaka), Database.P("k", "K" + oznaka));
-                idRecepture = (int)Database.Scalar(con, tran, "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture) VALUES (now(), 1, @k) RETURNING id_recepture",
-                    Database.P("k", "R" + oznaka));
-                Database.Execute(con, tran, "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES (@k, @r, '3,5')", Database.P("k", "K" + oznaka), Database.P("r", idRecepture));
-            });
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name == "DialogForm");
+                    if (dialog != null)
+                    {
+                        timer.Stop();
+                        object fileDialog = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        Func<string, Control> polje = ime => (Control)typeof(FileDialog).GetField(ime, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fileDialog);
+                        if (datoteka != null)
+                        {
+                            polje("fileNameComboBox").Text = datoteka;
+                        }
+                        ((Button)polje(datoteka != null ? "openSaveButton" : "cancelButton")).PerformClick();
+                    }
+                };
+                timer.Start();
+                step();
+            }
+        }
+
+        /// <summary>The main window with its ribbon page Uvoz/Izvoz podatkov in front.</summary>
+        private static frmRecepture UvozIzvoz()
+        {
+            frmRecepture main = Ui.MainWindow();
+            Ui.Find<TabControl>(main, "tcRibbon").SelectedTab = Ui.Find<TabPage>(main, "tpUvozIzvoz");
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>
+        /// Runs the step on a database of its own: a private schema made from db/recepture.sql, which Global.connectionString
+        /// points at meanwhile (the step gets that connection string); dropped afterwards.
+        /// </summary>
+        private static void ZasebnaShema(Action<string> step)
+        {
+            string javna = Global.connectionString;
+            string shema = "uvoz_" + Guid.NewGuid().ToString("N");
+            Sql(javna, "CREATE SCHEMA " + shema);
             try
             {
-                ReceptureBLUpdate bl = new ReceptureBLUpdate();
-                Assert.Equal("12,5", bl.getMaterialDataUpdate().Single(m => m.sifra == "S" + oznaka).nabavnaCena);
-                Assert.Equal("R" + oznaka, bl.getRecepturaDataUpdate().Single(r => r.id_recepture == idRecepture).koda_recepture);
-                DsPostavkaUpdate.POSTAVKARow postavka = bl.getPostavkaDataUpdate().Single(p => p.id_receptura == idRecepture);
-                Assert.Equal(new object[] { "K" + oznaka, "3,5" }, new[] { postavka[1], postavka[3] });
-                Assert.Contains(bl.getMaterialSistemDataUpdate(), s => s.idMaterialSistem == 1);
+                Global.connectionString = javna + ";Search Path=" + shema;
+                Sql(Global.connectionString, File.ReadAllText(Path.Combine(KorenProjekta(), "db", "recepture.sql")));
+                step(Global.connectionString);
             }
             finally
             {
-                Database.InTransaction((con, tran) =>
+                Global.connectionString = javna;
+                Sql(javna, "DROP SCHEMA " + shema + " CASCADE");
+            }
+        }
+
+        private static object Sql(string povezava, string sql)
+        {
+            using (NpgsqlConnection con = Database.Open(povezava))
+            {
+                return Database.Scalar(con, null, sql);
+            }
+        }
+
+        private static string KorenProjekta()
+        {
+            DirectoryInfo mapa = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(mapa.FullName, "db", "recepture.sql")))
+            {
+                mapa = mapa.Parent;
+            }
+            return mapa.FullName;
+        }
+
+        [Fact]
+        public void ExportedFileImportedLocallyReplacesTheTablesAndKeepsTheLocalPrices()
+        {
+            string datoteka = Path.Combine(Path.GetTempPath(), "izvoz" + Guid.NewGuid().ToString("N") + ".sql");
+            try
+            {
+                ZasebnaShema(povezava =>
                 {
-                    Database.Execute(con, tran, "DELETE FROM RECEPTURA WHERE id_recepture = @r", Database.P("r", idRecepture));
-                    Database.Execute(con, tran, "DELETE FROM MATERIAL WHERE sifra = @s", Database.P("s", "S" + oznaka));
+                    Sql(povezava, "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, nabavnaCena, id_vrsteMateriala) VALUES ('S1', 'K1', 'Barva', '7,5', 1);" +
+                        "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture) VALUES (now(), 1, 'R-1');" +
+                        "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES ('K1', 1, '100');");
+                    using (frmRecepture main = UvozIzvoz())
+                    {
+                        Assert.Equal(new[] { "Baza uspešno izvožena za lokalno verzijo." }, Ui.Messages(() => Datoteka(() => Ui.Click(main, "btnIzvoziBazo"), datoteka)));
+                        Assert.DoesNotContain("R-1", File.ReadAllText(datoteka));
+
+                        // Local changes after the export: a new purchase price, a renamed recipe, one more material and lookup entry.
+                        Sql(povezava, "UPDATE MATERIAL SET nabavnaCena = '9' WHERE sifra = 'S1'; UPDATE RECEPTURA SET koda_recepture = 'R-x'; UPDATE POSTAVKA SET kolicina = '5';" +
+                            "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, id_vrsteMateriala) VALUES ('S2', 'K2', 'Nova', 1);" +
+                            "INSERT INTO MATERIALSISTEM VALUES (2, 'Nov');");
+
+                        Assert.Equal(new[] { "Baza uspešno posodobljena" }, Ui.Messages(() => Datoteka(() => Ui.Click(main, "btnLoaklniUvozBaze"), datoteka)));
+                        Assert.False(main.Visible);
+                    }
+                    Assert.Equal("R-1", Global.receptureBL.selectRecepturaByID(1)[0].koda_recepture);
+                    Assert.Equal("100", Sql(povezava, "SELECT kolicina FROM POSTAVKA WHERE id_receptura = 1"));
+                    Assert.Equal(new[] { "S1" }, Global.receptureBL.getMaterialData("").Select(m => m.sifra));
+                    Assert.Equal("9", Global.receptureBL.getMaterialData("")[0].nabavnaCena);
+                    Assert.Equal(1L, Sql(povezava, "SELECT count(*) FROM MATERIALSISTEM"));
                 });
+            }
+            finally
+            {
+                File.Delete(datoteka);
+            }
+        }
+
+        [Fact]
+        public void CancelledDialogsShowNoErrorAndAFileThatIsNotAnExportIsRefused()
+        {
+            string datoteka = Path.GetTempFileName();
+            File.WriteAllText(datoteka, "SELECT 1;");
+            try
+            {
+                using (frmRecepture main = UvozIzvoz())
+                {
+                    Assert.Empty(Ui.Messages(() => Datoteka(() => Ui.Click(main, "btnIzvoziBazo"), null)));
+                    Assert.Empty(Ui.Messages(() => Datoteka(() => Ui.Click(main, "btnLoaklniUvozBaze"), null)));
+
+                    List<string> sporocila = Ui.Messages(() => Datoteka(() => Ui.Click(main, "btnLoaklniUvozBaze"), datoteka));
+                    Assert.Equal(2, sporocila.Count);
+                    Assert.Equal("Baza ni bila uspešno posodobljena.", sporocila[1]);
+                    Assert.True(main.Visible);
+                }
+            }
+            finally
+            {
+                File.Delete(datoteka);
             }
         }
 
@@ -79,55 +184,43 @@ namespace Recepture.Tests
             string datoteka = Path.GetTempFileName();
             File.WriteAllText(datoteka, EncryptDecryptString.Encrypt(new GenerateSQL().izvoziVSQLScrypt(postavka, receptura, material, onecoat, orodje, orodjeMN, sistem, podlaga, podlagaMN, uv, uvMN), kljuc));
 
-            // A database of its own: a private schema made from db/recepture.sql, with rows that differ from the export.
-            string shema = "uvoz_" + Guid.NewGuid().ToString("N");
-            string povezava = Global.connectionString + ";Search Path=" + shema;
-            using (NpgsqlConnection con = Database.Open())
-            {
-                Database.Execute(con, null, "CREATE SCHEMA " + shema);
-            }
             try
             {
-                using (NpgsqlConnection con = Database.Open(povezava))
+                // A database of its own, with rows that differ from the export.
+                ZasebnaShema(povezava =>
                 {
-                    Database.Execute(con, null, File.ReadAllText(Path.Combine(KorenProjekta(), "db", "recepture.sql")));
-                    Database.Execute(con, null,
-                        "INSERT INTO MATERIALTIPPODLAGE VALUES (1, 'staro', true), (2, 'odveč', false);" +
+                    Sql(povezava, "INSERT INTO MATERIALTIPPODLAGE VALUES (1, 'staro', true), (2, 'odveč', false);" +
                         "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, id_vrsteMateriala) VALUES ('S1', 'STARA', 'star', 1), ('S9', 'K9', 'odveč', 2);" +
                         "INSERT INTO MATERIALTIPPODLAGEMN VALUES ('S9', 2);" +
                         "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture) VALUES (now(), 1, 'R-1'), (now(), 1, 'R-2');" +
                         "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES ('K9', 2, '1');");
-                }
 
-                // As the local import runs it: the decrypted file as one command in one transaction.
-                string sqlData = EncryptDecryptString.Decrypt(File.ReadAllText(datoteka), kljuc);
-                using (NpgsqlConnection con = Database.Open(povezava))
-                using (NpgsqlTransaction tran = con.BeginTransaction())
-                using (NpgsqlCommand cmd = new NpgsqlCommand(sqlData, con, tran))
-                {
-                    cmd.ExecuteNonQuery();
-                    tran.Commit();
-                }
-
-                using (NpgsqlConnection con = Database.Open(povezava))
-                {
-                    foreach (DataTable izvoz in new DataTable[] { postavka, receptura, material, onecoat, orodje, orodjeMN, sistem, podlaga, podlagaMN, uv, uvMN })
+                    // As the local import runs it: the decrypted file as one command in one transaction.
+                    string sqlData = EncryptDecryptString.Decrypt(File.ReadAllText(datoteka), kljuc);
+                    using (NpgsqlConnection con = Database.Open(povezava))
+                    using (NpgsqlTransaction tran = con.BeginTransaction())
+                    using (NpgsqlCommand cmd = new NpgsqlCommand(sqlData, con, tran))
                     {
-                        DataTable uvoz = Database.Fill(con, izvoz.Clone(), "SELECT " + String.Join(", ", izvoz.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) +
-                            " FROM " + izvoz.TableName + " ORDER BY 1, 2");
-                        Assert.Equal(izvoz.Rows.Cast<DataRow>().Select(r => r.ItemArray), uvoz.Rows.Cast<DataRow>().Select(r => r.ItemArray));
+                        cmd.ExecuteNonQuery();
+                        tran.Commit();
                     }
-                    // The serial ids continue after the imported ones.
-                    Assert.Equal(6, Database.Scalar(con, null, "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture) VALUES (now(), 1, 'R-6') RETURNING id_recepture"));
-                    Assert.Equal(8, Database.Scalar(con, null, "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES ('K-1', 6, '1') RETURNING id_postavke"));
-                }
+
+                    using (NpgsqlConnection con = Database.Open(povezava))
+                    {
+                        foreach (DataTable izvoz in new DataTable[] { postavka, receptura, material, onecoat, orodje, orodjeMN, sistem, podlaga, podlagaMN, uv, uvMN })
+                        {
+                            DataTable uvoz = Database.Fill(con, izvoz.Clone(), "SELECT " + String.Join(", ", izvoz.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) +
+                                " FROM " + izvoz.TableName + " ORDER BY 1, 2");
+                            Assert.Equal(izvoz.Rows.Cast<DataRow>().Select(r => r.ItemArray), uvoz.Rows.Cast<DataRow>().Select(r => r.ItemArray));
+                        }
+                        // The serial ids continue after the imported ones.
+                        Assert.Equal(6, Database.Scalar(con, null, "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture) VALUES (now(), 1, 'R-6') RETURNING id_recepture"));
+                        Assert.Equal(8, Database.Scalar(con, null, "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES ('K-1', 6, '1') RETURNING id_postavke"));
+                    }
+                });
             }
             finally
             {
-                using (NpgsqlConnection con = Database.Open())
-                {
-                    Database.Execute(con, null, "DROP SCHEMA " + shema + " CASCADE");
-                }
                 File.Delete(datoteka);
             }
         }
@@ -143,16 +236,6 @@ namespace Recepture.Tests
             Assert.Throws<CryptographicException>(() => EncryptDecryptString.Decrypt(sifrirano, kljuc + "x"));
             Assert.Throws<CryptographicException>(() => EncryptDecryptString.Decrypt(besedilo, kljuc));
             Assert.Throws<CryptographicException>(() => EncryptDecryptString.Decrypt(sifrirano.Substring(0, 40), kljuc));
-        }
-
-        private static string KorenProjekta()
-        {
-            DirectoryInfo mapa = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(mapa.FullName, "db", "recepture.sql")))
-            {
-                mapa = mapa.Parent;
-            }
-            return mapa.FullName;
         }
     }
 }

@@ -399,9 +399,15 @@ namespace Recepture.Tests
                 main.ActiveControl = Ui.Find<TextBox>(main, "tbDelovniNalogPastaProcent");
                 Ui.Type(main, "tbDelovniNalogPastaProcent", "70");
                 Assert.Equal("30", Ui.Find<TextBox>(main, "tbDelovniNalogKonverterEnaProcent").Text);
+                // Two converters match: the picker chooses the second one.
                 TextBox drugi = Ui.Find<TextBox>(main, "tbDelovniNalogKonverterDva");
-                drugi.Text = "90.2" + u;
-                Assert.Empty(Ui.Messages(() => Ui.Key(drugi, Keys.Enter)));
+                drugi.Text = u;
+                Ui.Modal<frmMaterial>(() => Ui.Key(drugi, Keys.Enter), frm =>
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "dgvMaterial");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.Equals("90.2" + u)).Cells[0];
+                    Ui.Click(frm, "btnIzberi");
+                });
                 main.ActiveControl = Ui.Find<TextBox>(main, "tbDelovniNalogKonverterDvaProcent");
                 Ui.Type(main, "tbDelovniNalogKonverterDvaProcent", "10");
                 Assert.Equal("20", Ui.Find<TextBox>(main, "tbDelovniNalogKonverterEnaProcent").Text);

@@ -27,7 +27,7 @@ namespace Recepture.Tests
         /// <summary>The main window as the login opens it for the user (1: the seeded administrator); the message boxes of its start are closed.</summary>
         public static frmRecepture MainWindow(int userID = 1)
         {
-            if (Global.currentFrmPrijava == null)
+            if (Global.currentFrmPrijava == null || Global.currentFrmPrijava.IsDisposed)
             {
                 Global.currentFrmPrijava = new frmPrijava();
             }

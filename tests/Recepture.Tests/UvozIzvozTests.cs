@@ -47,11 +47,6 @@ namespace Recepture.Tests
         /// <summary>The main window with its ribbon page Uvoz/Izvoz podatkov in front.</summary>
         private static frmRecepture UvozIzvoz()
         {
-            // Closing the window shows the login form again: one that an earlier test disposed is replaced.
-            if (Global.currentFrmPrijava != null && Global.currentFrmPrijava.IsDisposed)
-            {
-                Global.currentFrmPrijava = null;
-            }
             frmRecepture main = Ui.MainWindow();
             Ui.Find<TabControl>(main, "tcRibbon").SelectedTab = Ui.Find<TabPage>(main, "tpUvozIzvoz");
             Application.DoEvents();

@@ -846,8 +846,9 @@ namespace Recepture
 
                 int updateCena = 0;
                 int progresbarPrecentage = 0;
-                // dtMaterial must already be filled by loadDataGridViewMaterial; this works
-                // through its rows, not through what the grid shows.
+                // The list is loaded here as loadDataGridViewMaterial loads it (every type of the
+                // search); the field dtMaterial is disposed whenever a material is opened or cleared.
+                DsMaterial.MATERIALDataTable dtMaterial = Global.receptureBL.getMaterialData(tbMaterialSearch.Text);
                 int numberOfRecord = dtMaterial.Rows.Count;
 
                 dtMaterialMigration = new Recepture.DataSet.AdministrationTDE.DsMaterialMigration.MATERIALMIGRATIONDataTable();

@@ -46,6 +46,18 @@ namespace Recepture
         private DateTime thisDay;
         #endregion
 
+        #region closing
+        /// <summary>
+        /// Mono's DataGridView clears its selection when the closed window disposes it, which in
+        /// "Uredi" mode would open a material in the disposing window (three error boxes).
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            this.dgvMaterial.SelectionChanged -= this.dgvMaterial_SelectionChanged;
+            base.OnFormClosed(e);
+        }
+        #endregion
+
         #region background tasks
         private List<CancellationTokenSource> tokens = null;
         // The source of the running search of cmbSearch; the next keystroke cancels it.

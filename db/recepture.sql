@@ -222,7 +222,9 @@ CREATE INDEX ix_delovninalogmaterial_dn ON DELOVNINALOGMATERIAL (id_delovni_nalo
 -- ===================== the rows the program relies on =====================
 INSERT INTO "USER" (ime, priimek, uporabniskoIme, geslo, CompanyNameUser)
 VALUES ('Admin', 'Administrator', 'admin', 'admin', 'ADMINISTRATOR');
-INSERT INTO VIEWCOMPONENT (CompanyNameUser, admin) VALUES ('ADMINISTRATOR', true);
+-- The administrator sees every control: admin and each per-control flag (the material screen reads the flags).
+INSERT INTO VIEWCOMPONENT (CompanyNameUser, admin, MaterialtbMaterialKoda, MaterialtbMaterialSifra1, MaterialtbMaterialNazivBlaga, MaterialtbMaterialSpecificnaTeza, MaterialtbMaterialMerskaEnota, MaterialtbMaterialNabavnaCena, MaterialtbMaterialMarza, MaterialtbMaterialProdajnaCena, MaterialtbMaterialPastaProcent, MaterialtbMaterialKonverterProcent, MaterialcbMaterialSistem, MaterialcbMaterialKlasicniOnecoat, MaterialdgvMaterialTipPodlage, MaterialdgvMaterialUVObstojnost, MaterialdgvMaterialOrodjeNanos, MaterialbtnMaterialOdstraniMaterial, MaterialpanelBgwMaterialCena, MaterialrbMaterialUredi, MaterialrbMaterialDodaj, SifrantbtnVnosKraja, SifrantbtnVnosVrsteMateriala, SifrantbtnMaterialSistem, SifrantbtnVnosKlasicniOnecoat, SifrantbtnVnosTipaPodlage, SifrantbtnMaterialUVOdpornost, SifrantbtnMaterialOrodjeNanos, SifrantbtnVnosKategorije, KreacijaRecepturbtnKreiranjeRecepture, KreacijaRecepturcbZaZunanjeUporabnike, KreacijaRecepturbtnOdstraniRecepturo, IzdajaDNNabavnaCena, IzdajaDNProdajnaCena, UVOZIZVOZbtnIzvoziBazo, UVOZIZVOZbtnUvoziBazo)
+VALUES ('ADMINISTRATOR', true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true);
 
 INSERT INTO VRSTAMATERIALA (id_vrsteMateriala, ime)
 VALUES (1, 'PASTA'), (2, 'KONVERTER'), (3, 'ADITIVI'), (4, 'RAZREDČILA'), (5, 'POLNILA');

@@ -57,26 +57,6 @@ namespace Recepture.Tests
             }
         }
 
-        /// <summary>
-        /// Posts the callbacks of workers (progress, completion) to the window's thread. Mono's
-        /// WindowsFormsSynchronizationContext posts to the thread that made the first one, and the
-        /// tests run on changing threads.
-        /// </summary>
-        private sealed class WindowContext : SynchronizationContext
-        {
-            private readonly Control window;
-
-            public WindowContext(Control window)
-            {
-                this.window = window;
-            }
-
-            public override void Post(SendOrPostCallback callback, object state)
-            {
-                window.BeginInvoke(callback, state);
-            }
-        }
-
         [Fact]
         public void RibbonButtonsAndKeysOpenTheirPagesAndDialogs()
         {
@@ -219,7 +199,6 @@ namespace Recepture.Tests
             string shema = "uvoz_" + Guid.NewGuid().ToString("N");
             string mapa = Path.Combine(Path.GetTempPath(), "recepture-" + Guid.NewGuid().ToString("N"));
             string povezava = Global.connectionString;
-            SynchronizationContext context = SynchronizationContext.Current;
             using (NpgsqlConnection con = Database.Open())
             {
                 Database.Execute(con, null, "CREATE SCHEMA " + shema);
@@ -239,8 +218,6 @@ namespace Recepture.Tests
                 Directory.CreateDirectory(mapa);
                 using (frmRecepture main = Ui.MainWindow())
                 {
-                    WindowsFormsSynchronizationContext.AutoInstall = false;
-                    SynchronizationContext.SetSynchronizationContext(new WindowContext(main));
                     Shown(main, "tpUvozIzvoz");
                     Answer<frmUvozVBazoStrank>(() => Ui.Modal<Form>(() => Ui.Click(main, "btnUvoziBazo"),
                         folder => ((FolderBrowserDialog)folder.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(folder)).SelectedPath = mapa, "DialogForm"),
@@ -275,8 +252,6 @@ namespace Recepture.Tests
             }
             finally
             {
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-                SynchronizationContext.SetSynchronizationContext(context);
                 Global.connectionString = povezava;
                 using (NpgsqlConnection con = Database.Open())
                 {

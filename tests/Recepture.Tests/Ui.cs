@@ -22,6 +22,28 @@ namespace Recepture.Tests
             CultureInfo culture = new CultureInfo("sl-SI");
             CultureInfo.DefaultThreadCurrentCulture = culture;
             CultureInfo.DefaultThreadCurrentUICulture = culture;
+            // Workers report to the window of the test that started them (WindowContext).
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
+        /// <summary>
+        /// Posts the callbacks of workers (progress, completion) to the window's thread. Mono's
+        /// WindowsFormsSynchronizationContext posts to the thread that made the first one, and the
+        /// tests run on changing threads.
+        /// </summary>
+        private sealed class WindowContext : SynchronizationContext
+        {
+            private readonly Control window;
+
+            public WindowContext(Control window)
+            {
+                this.window = window;
+            }
+
+            public override void Post(SendOrPostCallback callback, object state)
+            {
+                window.BeginInvoke(callback, state);
+            }
         }
 
         /// <summary>The main window as the login opens it for the user (1: the seeded administrator); the message boxes of its start are closed.</summary>
@@ -42,6 +64,7 @@ namespace Recepture.Tests
             Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture;
             Thread.CurrentThread.CurrentUICulture = CultureInfo.DefaultThreadCurrentUICulture;
             form.Show();
+            SynchronizationContext.SetSynchronizationContext(new WindowContext(form));
             Application.DoEvents();
             return form;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -24,6 +25,8 @@ namespace Recepture.Tests
             CultureInfo.DefaultThreadCurrentUICulture = culture;
             // Workers report to the window of the test that started them (WindowContext).
             WindowsFormsSynchronizationContext.AutoInstall = false;
+            // Mono's file dialogs open on the desktop folder and stop with a message when it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
         }
 
         /// <summary>

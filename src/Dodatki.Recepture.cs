@@ -929,19 +929,9 @@ namespace Recepture
                         MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                         if (dr1 == DialogResult.Yes)
                         {
-                            // The grid position is captured before the delete and the form reset
-                            // run.
-                            Int32 index = dgvReceptura.CurrentCell.RowIndex;
                             if (this.recepturaDelete())
                             {
                                 this.cleanDataKreiranjeReceptur();
-
-                                if (dgvReceptura != null && dgvReceptura.RowCount > 0)
-                                {
-                                    dgvReceptura.Rows.RemoveAt(index);
-                                    dgvReceptura.Refresh();
-                                }
-
 
                                 this.loadDataGridViewReceptura();
                             }

@@ -411,10 +411,10 @@ namespace Recepture
                 // exception is only logged, and the controls keep their designer state.
                 rowViewComponent = Global.receptureBL.selectViewComponentData(dtUser[0].CompanyNameUser);
                 // The typed admin property cannot be read when the column holds DBNull, so the raw
-                // column is checked first. A non-null admin flag alone decides the whole set of
-                // rights, a null admin flag falls back to one flag per control, and a missing row
+                // column is checked first. A true admin flag alone decides the whole set of
+                // rights, any other row falls back to one flag per control, and a missing row
                 // locks everything.
-                if (rowViewComponent != null && rowViewComponent["admin"]!=DBNull.Value)
+                if (rowViewComponent != null && rowViewComponent["admin"]!=DBNull.Value && rowViewComponent.admin)
                 {
                     tbMaterialKoda.ReadOnly = !rowViewComponent.admin;
                     tbMaterialKoda.ReadOnly = !rowViewComponent.admin;
@@ -461,21 +461,21 @@ namespace Recepture
                     //check for IzdajaDNNabavnaCena
                     if (!rowViewComponent.IzdajaDNNabavnaCena)
                     {
-                        // The chained assignment sets delovniNalogNabavnaCena to false and assigns
-                        // that same false to the column's ReadOnly property.
-                        this.dgvDelovniNalogPostavka.Columns["nabavnaCena"].ReadOnly = this.delovniNalogNabavnaCena = false;
+                        // The chained assignment sets delovniNalogNabavnaCena to false and hides
+                        // the column with that same false.
+                        this.dgvDelovniNalogPostavka.Columns["nabavnaCena"].Visible = this.delovniNalogNabavnaCena = false;
                         // The preview grid is addressed by position, so column 2 must stay the
                         // purchase price column if its columns are reordered.
-                        this.dgvDelovniNalogPostavkaPreView.Columns[2].ReadOnly = false;
+                        this.dgvDelovniNalogPostavkaPreView.Columns[2].Visible = false;
                     }
                     if (!rowViewComponent.IzdajaDNProdajnaCena)
                     {
-                        this.dgvDelovniNalogPostavka.Columns["prodajnaCena"].ReadOnly = this.delovniNalogProdajnaCena = false;
+                        this.dgvDelovniNalogPostavka.Columns["prodajnaCena"].Visible = this.delovniNalogProdajnaCena = false;
                         // Position 3 in the preview grid must stay the selling price column.
-                        this.dgvDelovniNalogPostavkaPreView.Columns[3].ReadOnly = false;
+                        this.dgvDelovniNalogPostavkaPreView.Columns[3].Visible = false;
                     }
                 }
-                //else if column get column null
+                //else if admin is not true
                 else if (rowViewComponent != null)
                 {
                     tbMaterialKoda.ReadOnly = !rowViewComponent.MaterialtbMaterialKoda;
@@ -518,13 +518,13 @@ namespace Recepture
                     //check for IzdajaDNNabavnaCena
                     if (!rowViewComponent.IzdajaDNNabavnaCena)
                     {
-                        this.dgvDelovniNalogPostavka.Columns["nabavnaCena"].ReadOnly = this.delovniNalogNabavnaCena = false;
-                        this.dgvDelovniNalogPostavkaPreView.Columns[2].ReadOnly = false;
+                        this.dgvDelovniNalogPostavka.Columns["nabavnaCena"].Visible = this.delovniNalogNabavnaCena = false;
+                        this.dgvDelovniNalogPostavkaPreView.Columns[2].Visible = false;
                     }
                     if (!rowViewComponent.IzdajaDNProdajnaCena)
                     {
-                        this.dgvDelovniNalogPostavka.Columns["prodajnaCena"].ReadOnly = this.delovniNalogProdajnaCena = false;
-                        this.dgvDelovniNalogPostavkaPreView.Columns[3].ReadOnly = false;
+                        this.dgvDelovniNalogPostavka.Columns["prodajnaCena"].Visible = this.delovniNalogProdajnaCena = false;
+                        this.dgvDelovniNalogPostavkaPreView.Columns[3].Visible = false;
                     }
                 }
                 else
@@ -566,10 +566,10 @@ namespace Recepture
                     PanemUploadDB.Visible = false;
                     cbDelovniNalogPrikaziNabavnoCeno.Visible = false;
                     cbDelovniNalogPrikaziProdajnoCeno.Visible = false;
-                    this.dgvDelovniNalogPostavka.Columns["nabavnaCena"].ReadOnly = this.delovniNalogNabavnaCena = false;
-                    this.dgvDelovniNalogPostavkaPreView.Columns[2].ReadOnly = false;
-                    this.dgvDelovniNalogPostavka.Columns["prodajnaCena"].ReadOnly = this.delovniNalogProdajnaCena = false;
-                    this.dgvDelovniNalogPostavkaPreView.Columns[3].ReadOnly = false;
+                    this.dgvDelovniNalogPostavka.Columns["nabavnaCena"].Visible = this.delovniNalogNabavnaCena = false;
+                    this.dgvDelovniNalogPostavkaPreView.Columns[2].Visible = false;
+                    this.dgvDelovniNalogPostavka.Columns["prodajnaCena"].Visible = this.delovniNalogProdajnaCena = false;
+                    this.dgvDelovniNalogPostavkaPreView.Columns[3].Visible = false;
                 }
             }
             catch (Exception ex)

@@ -150,7 +150,7 @@ namespace Recepture.Tests
         }
 
         [Fact]
-        public void TickedRightsAreSavedAndKept()
+        public void TickedRightsAreSavedKeptAndOfferedToTheUserInTheMainWindow()
         {
             string name = Unique("r");
             DsUserEditAdd.USERDataTable dt = new DsUserEditAdd.USERDataTable();
@@ -173,6 +173,11 @@ namespace Recepture.Tests
                 DataRowView kept = grid.Rows.Cast<DataGridViewRow>().Select(r => (DataRowView)r.DataBoundItem).First(r => (string)r["CompanyNameUser"] == name);
                 Assert.True((bool)kept["SifrantbtnVnosKraja"]);
                 Assert.False((bool)kept["SifrantbtnVnosVrsteMateriala"]);
+            }
+            using (frmRecepture main = Ui.MainWindow(FindUser(name).id))
+            {
+                Assert.Equal(new[] { "btnVnosKraja" }, ShellTests.Shown(main, "tpSifranti", "btnVnosKraja", "btnVnosVrsteMateriala"));
+                Assert.False(Ui.Find<DataGridView>(main, "dgvDelovniNalogPostavka").Columns["nabavnaCena"].Visible);
             }
         }
     }

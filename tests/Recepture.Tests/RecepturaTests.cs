@@ -224,7 +224,9 @@ namespace Recepture.Tests
             using (frmRecepture main = RecipePage())
             {
                 EditMode(main, "D" + id);
-                Assert.Contains("Receptura trajno izbrisana.", Yes(() => Ui.Click(main, "btnRecepturaDelete")));
+                List<string> shown = Yes(() => Ui.Click(main, "btnRecepturaDelete"));
+                Assert.Contains("Receptura trajno izbrisana.", shown);
+                Assert.DoesNotContain(shown, text => text.Contains("Exception"));
                 Assert.Equal(0, Ui.Find<DataGridView>(main, "dgvReceptura").RowCount);
             }
             Assert.Empty(Global.receptureBL.selectRecepturaByID(idRecepture));

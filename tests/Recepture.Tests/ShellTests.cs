@@ -33,7 +33,7 @@ namespace Recepture.Tests
         }
 
         /// <summary>Shows the ribbon page (a click on its header) and returns which of the named controls are visible.</summary>
-        private static string[] Shown(frmRecepture main, string page, params string[] names)
+        internal static string[] Shown(frmRecepture main, string page, params string[] names)
         {
             Ui.Find<TabControl>(main, "tcRibbon").SelectedTab = Ui.Find<TabPage>(main, page);
             Application.DoEvents();
@@ -160,6 +160,7 @@ namespace Recepture.Tests
                     Assert.Equal(new[] { "btnLoaklniUvozBaze" }, Shown(main, "tpUvozIzvoz", uvozIzvoz));
                     Assert.True(Ui.Find<TextBox>(main, "tbMaterialKoda").ReadOnly);
                     Assert.True(Ui.Find<TextBox>(main, "tbMaterialNabavnaCena").ReadOnly);
+                    Assert.False(Ui.Find<DataGridView>(main, "dgvDelovniNalogPostavka").Columns["prodajnaCena"].Visible);
                 }
             }
             finally

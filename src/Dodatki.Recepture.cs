@@ -109,8 +109,8 @@ namespace Recepture
         {
             if (this.validationVnosKategorijeMateriala())
             {
+                if (this.saveKategorijaMaterialaData())
                 {
-                    this.saveKategorijaMaterialaData();
                     this.loadDataGridViewKategorijaMateriala();
                     this.cleanDataVnosKategorijeMateriala();
                 }
@@ -496,20 +496,20 @@ namespace Recepture
                 // so the two handlers never feed each other.
                 if (this.ActiveControl == tbMaterialPastaProcent)
                 {
-                    if (!string.IsNullOrEmpty(tbMaterialPastaProcent.Text))
+                    int a;
+                    if (Int32.TryParse(tbMaterialPastaProcent.Text, out a))
                     {
-                        int a = Convert.ToInt32(tbMaterialPastaProcent.Text);
                         tbMaterialKonverterProcent.Text = (100 - a).ToString();
                         // Above 100 the pair is clamped to 99/1. For example, 120 first writes -20
-                        // into the converter box and is then replaced here. The text must parse as
-                        // an Int32, or Convert.ToInt32 throws.
-                        if (Convert.ToInt32(tbMaterialPastaProcent.Text) > 100)
+                        // into the converter box and is then replaced here. Text that is not a
+                        // whole number leaves the converter box as it is.
+                        if (a > 100)
                         {
                             tbMaterialKonverterProcent.Text = "1";
                             tbMaterialPastaProcent.Text = "99";
                         }
                     }
-                    else
+                    else if (string.IsNullOrEmpty(tbMaterialPastaProcent.Text))
                     {
                         tbMaterialKonverterProcent.Text = "100";
                     }
@@ -528,17 +528,17 @@ namespace Recepture
             {
                 if (this.ActiveControl == tbMaterialKonverterProcent)
                 {
-                    if (!string.IsNullOrEmpty(tbMaterialKonverterProcent.Text))
+                    int a;
+                    if (Int32.TryParse(tbMaterialKonverterProcent.Text, out a))
                     {
-                        int a = Convert.ToInt32(tbMaterialKonverterProcent.Text);
                         tbMaterialPastaProcent.Text = (100 - a).ToString();
-                        if (Convert.ToInt32(tbMaterialKonverterProcent.Text) > 100)
+                        if (a > 100)
                         {
                             tbMaterialKonverterProcent.Text = "99";
                             tbMaterialPastaProcent.Text = "1";
                         }
                     }
-                    else
+                    else if (string.IsNullOrEmpty(tbMaterialKonverterProcent.Text))
                     {
                         tbMaterialPastaProcent.Text = "100";
                     }
@@ -672,6 +672,13 @@ namespace Recepture
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                if (frmMaterial != null)
+                {
+                    frmMaterial.Dispose();
+                }
             }
         }
         /// <summary>
@@ -896,9 +903,8 @@ namespace Recepture
 
         private void btnVnesiRecepturo_Click(object sender, EventArgs e)
         {
-            if (this.validationKreiranjeReceptur())
+            if (this.validationKreiranjeReceptur() && this.saveReceptureData())
             {
-                this.saveReceptureData();
                 this.loadDataGridViewReceptura();
                 this.cleanDataKreiranjeReceptur();
                 btnVnesiRecepturo.Enabled = false;

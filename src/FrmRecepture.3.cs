@@ -275,6 +275,7 @@ namespace Recepture
             catch (Exception Exc)
             {
                 MessageBox.Show(Exc.ToString());
+                return false;
             }
             finally
             {
@@ -296,8 +297,8 @@ namespace Recepture
                 }
             }
 
-            // The result is true on every path. A failed save is reported only through the message
-            // box.
+            // A failed save is reported through the message box and returns false from the catch,
+            // so the caller keeps the typed recipe.
             return true;
         }
 
@@ -310,9 +311,8 @@ namespace Recepture
 
             bool validateCorrect = true;
 
-            // Validation fails only when the material šifra is empty and the client-add option is
-            // checked. Every other combination passes.
-            if (string.IsNullOrEmpty(tbMaterialSifra1.Text) && rbStrankaAdd.Checked)
+            // Validation fails only when the recipe code is empty and a new recipe is being added.
+            if (string.IsNullOrEmpty(tbReceptureKodaRecepture.Text) && rbDodajNovoRecepturo.Checked)
             {
                 validateCorrect = false;
             }
@@ -617,13 +617,13 @@ namespace Recepture
                     row["kolicina"] = Math.Round(newKolicina, 3).ToString();
                 }
 
-                // Any exception is ignored, so rows scaled before the failure stay changed and the
-                // totals are not recomputed.
+                // An exception is shown; rows scaled before the failure stay changed and the totals
+                // are not recomputed.
                 sestevanjeKolicinePostavk();
             }
             catch (Exception Exc)
             {
-   
+                MessageBox.Show(Exc.ToString());
             }
 
         }
@@ -646,11 +646,9 @@ namespace Recepture
             {
 
                 double tempTe = 0.0;
+                // An empty or non-numeric kolicina, such as that of a converter 1 row not yet
+                // filled, counts as 0.
                 double.TryParse(dtDelovniNalogMaterialEditAdd.Rows[v]["kolicina"].ToString(), out tempTe);
-
-                // This value replaces the TryParse result and throws on an empty or non-numeric
-                // kolicina. There is no catch here, so the caller's handler receives it.
-                tempTe = Convert.ToDouble(dtDelovniNalogMaterialEditAdd.Rows[v]["kolicina"].ToString());
 
                 tempSkupaj += tempTe;
 
@@ -666,6 +664,15 @@ namespace Recepture
         {
             try
             {
+
+                // The converter is looked up before the old converter rows and prices are removed,
+                // so a code that finds no material leaves them as they are.
+                dtMaterialEditAdd = Global.receptureBL.selectMaterialByID(delovniNalogKonverter1Koda);
+                if (dtMaterialEditAdd.Rows.Count == 0)
+                {
+                    MessageBox.Show("Vnešena koda ne obstaja!!!", "Opozorilo", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
 
                 if (dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'").Length == 1)
                 {
@@ -702,11 +709,6 @@ namespace Recepture
                 }
 
                 tbDelovniNalogVnesiKolicino.Text = "1";
-
-                // The old converter rows and prices are already gone before this lookup. If the
-                // lookup returns no rows, dtMaterialEditAdd[0] throws, and the exception is only
-                // logged, leaving the order with no converter.
-                dtMaterialEditAdd = Global.receptureBL.selectMaterialByID(delovniNalogKonverter1Koda);
 
                 if (!checkRecepturaSelectOznaka())
                 {

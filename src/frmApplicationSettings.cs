@@ -139,14 +139,15 @@ namespace Recepture
 		private void dgvUserEditAdd_CellEndEdit(object sender, DataGridViewCellEventArgs e)
 		{
 			// Column 4 is the CompanyNameUser column in the designer's column order. A duplicate
-			// name only raises a message; the edit is kept.
+			// name only raises a message; the edit is kept. The edited row itself, and rows with
+			// no name, are not compared.
 			if(this.dgvUserEditAdd[4,e.RowIndex].Value != DBNull.Value && this.dgvUserEditAdd[4,e.RowIndex].Value != null)
 			{
 				foreach(USERRow userRow in dtUserEditAdd)
 				{
-					if(this.dgvUserEditAdd.Rows.Count > (e.RowIndex))
+					if(userRow != (this.dgvUserEditAdd.Rows[e.RowIndex].DataBoundItem as DataRowView)?.Row)
 					{
-						if(userRow.CompanyNameUser == this.dgvUserEditAdd[4,e.RowIndex].Value.ToString())
+						if(!userRow.IsNull("CompanyNameUser") && userRow.CompanyNameUser == this.dgvUserEditAdd[4,e.RowIndex].Value.ToString())
 						{
 							MessageBox.Show("Naziv PODJETJA_UPORABNIK je že uporabljeno. Izbrati je potrebno \n\nNAZIV, kateri še ni naveden pri prejšnji uporabnikih.");
 						}

@@ -74,7 +74,7 @@ namespace Recepture
                 }
                 else if (receptureType == ReceptureType.Overnem)
                 {
-                    view.RowFilter = "koda >='80.%' AND koda <= '99.%'";
+                    view.RowFilter = "koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%'";
                 }
 
                 this.dgvMaterial.DataSource = view;

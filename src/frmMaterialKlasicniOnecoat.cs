@@ -94,7 +94,7 @@ namespace Recepture
             }
         }
 
-        private void saveMaterialKlasicniOnecoatData()
+        private bool saveMaterialKlasicniOnecoatData()
         {
             DsMaterialKlasicniOnecoatEditAdd.MATERIALKLASICNIONECOATRow row = null;
             try
@@ -125,10 +125,10 @@ namespace Recepture
             }
             catch (Exception)
             {
-                // The error is not rethrown, so the click handler still clears the form and
-                // reloads the grid after a failed save.
+                // The error is not rethrown; false tells the click handler to keep the form as it
+                // is.
                 MessageBox.Show("Pri shranjevanju podatkov je prišlo do napake!!!", "OPOZORILO KLASICNI ONECOAT", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
+                return false;
             }
             finally
             {
@@ -144,6 +144,7 @@ namespace Recepture
                     dtMaterialKlasicniOnecoatEditAdd.Dispose(); dtMaterialKlasicniOnecoatEditAdd = null;
                 }
             }
+            return true;
         }
 
         #endregion LOAD
@@ -173,9 +174,8 @@ namespace Recepture
 
         private void btnKlasicniOnecoatShrani_Click(object sender, EventArgs e)
         {
-            if (validation())
+            if (validation() && saveMaterialKlasicniOnecoatData())
             {
-                saveMaterialKlasicniOnecoatData();
                 // Clearing comes before the reload because the reload passes the name text box to
                 // the business layer, and cleanData empties it.
                 cleanData();

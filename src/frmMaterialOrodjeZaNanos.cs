@@ -92,7 +92,7 @@ namespace Recepture
 
         #region METHODS
 
-        private void saveMaterialOrodjeNanosData()
+        private bool saveMaterialOrodjeNanosData()
         {
             DataSet.Administration.DsMaterialOrodjeNanosEditAdd.MATERIALORODJENANOSEDITADDRow row = null;
 
@@ -125,6 +125,7 @@ namespace Recepture
             catch (Exception)
             {
                 MessageBox.Show("Pri shranjevanju podatkov je prišlo do napake!!!", "OPOZORILO MATERIAL SISTEM", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
             }
             finally
             {
@@ -140,6 +141,7 @@ namespace Recepture
                     dtMaterialOrodjeNanosEditAdd = null;
                 }
             }
+            return true;
         }
         #endregion
 
@@ -170,9 +172,8 @@ namespace Recepture
 
         private void btnOrodjeNanosShrani_Click(object sender, EventArgs e)
         {
-            if (validation())
+            if (validation() && saveMaterialOrodjeNanosData())
             {
-                saveMaterialOrodjeNanosData();
                 // cleanData must run before the reload. The reload passes the textbox text to
                 // getMaterialOrodjeNanosData, and clearing it first means that call gets an empty
                 // string rather than the name just saved.

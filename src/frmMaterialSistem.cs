@@ -109,7 +109,7 @@ namespace Recepture
             { }
         }
 
-        private void saveMaterialSistemData()
+        private bool saveMaterialSistemData()
         {
             DsMaterialSistemEditAdd.MATERIALSISTEMEDITADDRow row = null;
             try
@@ -141,6 +141,7 @@ namespace Recepture
             catch (Exception ex)
             {
                 MessageBox.Show("Pri shranjevanju podatkov je prišlo do napake!!!", "OPOZORILO MATERIAL SISTEM", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
             finally
             {
@@ -155,6 +156,7 @@ namespace Recepture
                     dtMaterialSistemEditAdd = null;
                 }
             }
+            return true;
         }
 
         #endregion
@@ -185,9 +187,8 @@ namespace Recepture
 
         private void btnSistemShrani_Click(object sender, EventArgs e)
         {
-            if (validation())
+            if (validation() && saveMaterialSistemData())
             {
-                saveMaterialSistemData();
 
                 cleanData();
 

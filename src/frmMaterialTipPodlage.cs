@@ -111,7 +111,7 @@ namespace Recepture
             }
         }
 
-        private void saveMaterialTipPodlageData()
+        private bool saveMaterialTipPodlageData()
         {
             DsMaterialTipPodlogeEditAdd.MATERIALTIPPODLAGEEDITADDRow materialTipPodlagaRow = null;
 
@@ -149,6 +149,7 @@ namespace Recepture
             catch (Exception )
             {
                 MessageBox.Show("Pri shranjevanju podatkov je prišlo do napake!!!", "OPOZORILO MATERIAL SISTEM", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
             finally
             {
@@ -164,6 +165,7 @@ namespace Recepture
                     dtMaterialTipPodlogeEditAdd = null;
                 }
             }
+            return true;
         }
 
         private void dgvTipPodloge_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -194,11 +196,9 @@ namespace Recepture
 
         private void btnTipPodlogeShrani_Click(object sender, EventArgs e)
         {
-            if (validation() == true)
+            if (validation() == true && saveMaterialTipPodlageData())
             {
-                // Save errors are caught inside, so clearing and reloading still run after a
-                // failed save.
-                saveMaterialTipPodlageData();
+                // Save errors are caught inside and give false, so a failed save keeps the name.
                 // This must come before the reload, because loadTipPodlageData passes the text box
                 // content to the business layer. Clearing it first gives the same argument as on
                 // form load.

@@ -88,7 +88,7 @@ namespace Recepture
 
         #region METHODS
 
-        private void saveMaterialUVObstojnostData()
+        private bool saveMaterialUVObstojnostData()
         {
             DataSet.Administration.DsMaterialUVObstojnostEditAdd.MATERIALUVOBSTOJNOSTEDITADDRow row = null;
 
@@ -116,6 +116,7 @@ namespace Recepture
             catch (Exception)
             {
                 MessageBox.Show("Pri shranjevanju podatkov je prišlo do napake!!!", "OPOZORILO MATERIAL UV OBSTOJNOST", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
             }
             finally
             {
@@ -129,6 +130,7 @@ namespace Recepture
                     dtMaterialUVObstojnostEditAdd = null;
                 }
             }
+            return true;
         }
         #endregion
 
@@ -158,9 +160,8 @@ namespace Recepture
 
         private void btnUVObstojnostShrani_Click(object sender, EventArgs e)
         {
-            if (validation())
+            if (validation() && saveMaterialUVObstojnostData())
             {
-                saveMaterialUVObstojnostData();
                 cleanData();
                 loadUVObstojnostData();
             }

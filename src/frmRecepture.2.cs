@@ -93,6 +93,7 @@ namespace Recepture
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
+                    return false;
                 }
                 finally
                 {
@@ -174,6 +175,7 @@ namespace Recepture
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                valid = false;
             }
             finally
             {
@@ -184,7 +186,7 @@ namespace Recepture
                 }
 
             }
-            // An exception while loading leaves valid as true, so the save goes ahead.
+            // An exception while loading makes valid false, so nothing is saved unchecked.
             return valid;
         }
 
@@ -319,6 +321,7 @@ namespace Recepture
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                return false;
             }
             finally
             {
@@ -332,7 +335,7 @@ namespace Recepture
                     dtStrankaEditAdd = null;
                 }
             }
-            // Returns true even when the update threw, since the catch only shows the error.
+            // A failed update returns false from the catch, so the caller keeps the typed data.
             return true;
         }
 
@@ -715,8 +718,8 @@ namespace Recepture
                     // Checked through the indexer because the typed property would throw on a null
                     // column; a missing value shows as "0".
                     tbMaterialKonverterOznaka.Text = dtMaterialEditAdd[0]["selectReceptura"] == DBNull.Value ? "0" : dtMaterialEditAdd[0].selectReceptura;
-                cbMaterialSistem.SelectedValue = (dtMaterialEditAdd[0].IsNull("idMaterialSistem") && string.IsNullOrEmpty(dtMaterialEditAdd[0].idMaterialSistem.ToString()) ? 1 : dtMaterialEditAdd[0].idMaterialSistem);
-                cbMaterialKlasicniOnecoat.SelectedValue = (dtMaterialEditAdd[0].IsNull("idMaterialKlasicniOnecoat") && string.IsNullOrEmpty(dtMaterialEditAdd[0].idMaterialKlasicniOnecoat.ToString()) ? 1 : dtMaterialEditAdd[0].idMaterialKlasicniOnecoat);
+                cbMaterialSistem.SelectedValue = (dtMaterialEditAdd[0].IsNull("idMaterialSistem") || string.IsNullOrEmpty(dtMaterialEditAdd[0].idMaterialSistem.ToString()) ? 1 : dtMaterialEditAdd[0].idMaterialSistem);
+                cbMaterialKlasicniOnecoat.SelectedValue = (dtMaterialEditAdd[0].IsNull("idMaterialKlasicniOnecoat") || string.IsNullOrEmpty(dtMaterialEditAdd[0].idMaterialKlasicniOnecoat.ToString()) ? 1 : dtMaterialEditAdd[0].idMaterialKlasicniOnecoat);
 
 
 
@@ -823,7 +826,7 @@ namespace Recepture
         private bool validateMaterial()
         {
             bool valid = true;
-            if (string.IsNullOrEmpty(this.tbMaterialSifra1.Text) && rbStrankaAdd.Checked)
+            if (string.IsNullOrEmpty(this.tbMaterialSifra1.Text) && rbMaterialAdd.Checked)
             {
                 valid = false;
             }
@@ -877,7 +880,7 @@ namespace Recepture
                             {
                                 // The migration price replaces an empty stored price without any
                                 // comparison.
-                                dtMaterialEditAdd[0].nabavnaCena = String.Format("{0:0.00}", Convert.ToDouble(materialMigrationRow.ZNABCENA).ToString());
+                                dtMaterialEditAdd[0].nabavnaCena = String.Format("{0:0.00}", Convert.ToDouble(materialMigrationRow.ZNABCENA));
                                 Global.receptureBL.updateMaterialMigrationData(dtMaterialEditAdd, ReceptureType.MATERIAL_UPDATE);
                                 updateCena++;
                                 listUpdateMaterialCena.Add(material.koda);

@@ -32,16 +32,16 @@ namespace Recepture
                 {
                     // The material rows come from the order's edit table, so a new recipe must be
                     // loaded before this check.
-                    row.koda.Replace(" ", "");
+                    string koda = row.koda.Replace(" ", "");
                     // Materials are grouped by the first three characters of koda: "90." counts
                     // toward the converter share and "80." toward the aqua dispersion. Codes with
                     // any other prefix count only in the total below. Substring(0, 3) throws on a
                     // code shorter than three characters.
-                    if (row.koda.ToString().Substring(0, 3) == "90.")
+                    if (koda.Substring(0, 3) == "90.")
                     {
                         delezKoncnegaKonverterja = delezKoncnegaKonverterja + Convert.ToDouble(row.kolicina);
                     }
-                    if (row.koda.ToString().Substring(0, 3) == "80.")
+                    if (koda.Substring(0, 3) == "80.")
                     {
                         delezKoncnegaAquaDisp = delezKoncnegaAquaDisp + Convert.ToDouble(row.kolicina);
                     }
@@ -66,9 +66,8 @@ namespace Recepture
                 double delezKonverterjaProcent = (delezKoncnegaKonverterja * 100) / skupnaKolicina;
 
                 // Accepts the aqua-dispersion share within one percentage point of the entered
-                // paste percent. For 80 the band is 79 to 81 inclusive. The text must be a whole
-                // number, because Convert.ToInt32 throws on "80.5".
-                if ((Convert.ToInt32(tbDelovniNalogPastaProcent.Text) - 1) <= delezAquaDispProcent && delezAquaDispProcent <= (Convert.ToInt32(tbDelovniNalogPastaProcent.Text) + 1))
+                // paste percent. For 80 the band is 79 to 81 inclusive, for 80,5 it is 79,5 to 81,5.
+                if ((Convert.ToDouble(tbDelovniNalogPastaProcent.Text) - 1) <= delezAquaDispProcent && delezAquaDispProcent <= (Convert.ToDouble(tbDelovniNalogPastaProcent.Text) + 1))
                 {
                 }
                 else

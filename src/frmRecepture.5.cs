@@ -122,7 +122,13 @@ namespace Recepture
             {
                 MessageBox.Show(ex.ToString());
             }
-            finally { }
+            finally
+            {
+                if (frm != null)
+                {
+                    frm.Dispose();
+                }
+            }
 
         }
 
@@ -170,7 +176,13 @@ namespace Recepture
             {
                 MessageBox.Show(ex.ToString());
             }
-            finally { }
+            finally
+            {
+                if (frm != null)
+                {
+                    frm.Dispose();
+                }
+            }
         }
 
         private void tbDelovniNalogRecepturaKoda_TextChanged(object sender, EventArgs e)
@@ -372,9 +384,8 @@ namespace Recepture
 
                     if (!string.IsNullOrEmpty(tbDelovniNalogPastaProcent.Text))
                     {
-                        // The pasta percentage must be a whole number here. Convert.ToInt32
-                        // rejects text such as "30,5".
-                        _pastaProcentManjsaOdPredvidene = Convert.ToInt32(tbDelovniNalogPastaProcent.Text);
+                        // The pasta percentage may hold decimals, such as "67,5" from a koeficient of 1,5.
+                        _pastaProcentManjsaOdPredvidene = Convert.ToDouble(tbDelovniNalogPastaProcent.Text);
                     }
                 }
             }
@@ -442,6 +453,7 @@ namespace Recepture
                     if (Convert.ToDouble(tbDelovniNalogPastaProcent.Text) >= 100)
                     {
                         tbDelovniNalogPastaProcent.Text = "99";
+                        pasta = 99;
                     }
 
                     tbDelovniNalogKonverterEnaProcent.Text = string.Format("{0}", (100 - pasta).ToString());
@@ -609,10 +621,9 @@ namespace Recepture
                 tbDelovniNalogVnesiKolicino.Text = "1";
                 // Focus must move here before the text is set: that percentage's TextChanged
                 // handler recalculates only while its own box is the active control. With pasta at
-                // 30 this writes 70. The pasta text must hold a whole number, or Convert.ToInt32
-                // throws.
+                // 30 this writes 70, with 30,5 it writes 69,5.
                 tbDelovniNalogKonverterEnaProcent.Focus();
-                tbDelovniNalogKonverterEnaProcent.Text = string.Format("{0}", 100 - Convert.ToInt32(tbDelovniNalogPastaProcent.Text));
+                tbDelovniNalogKonverterEnaProcent.Text = string.Format("{0}", 100 - Convert.ToDouble(tbDelovniNalogPastaProcent.Text));
 
                 tbDelovniNalogKonverterDvaProcent.Enabled = false;
                 tbDelovniNalogKonverterDva.Text = string.Empty;
@@ -693,6 +704,13 @@ namespace Recepture
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                if (frm != null)
+                {
+                    frm.Dispose();
+                }
             }
         }
 
@@ -802,6 +820,7 @@ namespace Recepture
 
 
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnDelovniNalogSaveToPdf_Click(object sender, EventArgs e)

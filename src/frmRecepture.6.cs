@@ -21,9 +21,9 @@ namespace Recepture
     {
         private void rbGrami_CheckedChanged(object sender, EventArgs e)
         {
-            // Set on every change of rbGrami, including when it is cleared, and before the null
-            // check.
-            lblDelovniNalogMerskaEnota.Text = "kg";
+            // Set on every change of rbGrami, before the null check: "l" when it is cleared, since
+            // rbLitri is then the chosen unit.
+            lblDelovniNalogMerskaEnota.Text = rbGrami.Checked ? "kg" : "l";
 
             //konvertiranje vseh postavk v gram
             if (dtDelovniNalogMaterialEditAdd != null)
@@ -449,6 +449,7 @@ namespace Recepture
         {
             frmUvozVBazoStrank uvozVProdukcijskoBazo = new frmUvozVBazoStrank();
             DialogResult izbira = uvozVProdukcijskoBazo.ShowDialog();
+            uvozVProdukcijskoBazo.Dispose();
             if (izbira == DialogResult.Yes) izvozi();
             if (izbira == DialogResult.OK) { _selectedPathUploadDB = uvozVProdukcijskoBazo.selectedPath; bwUploadDB.RunWorkerAsync(); }
         }
@@ -603,12 +604,12 @@ namespace Recepture
                 DataTable dt = new DataTable();
 
                 string inputString = dataFile;
-                // The match runs on the full file path, so the first '_' followed by capitals
-                // anywhere in the path decides the name. For "...\BazaPodatkov_RECEPTURA.csv" this
-                // gives "RECEPTURA". With no match the name is empty.
+                // The match runs on the file name, so the first '_' followed by capitals in it
+                // decides the name. For "...\BazaPodatkov_RECEPTURA.csv" this gives "RECEPTURA".
+                // With no match the name is empty.
                 string regexPattern = "[_]\\s*([A-Z]{1,})";
 
-                Match m = Regex.Match(inputString, regexPattern);
+                Match m = Regex.Match(Path.GetFileName(inputString), regexPattern);
                 string extractedString = m.ToString().Replace("_", "");
 
                 dt.TableName = extractedString;
@@ -678,6 +679,7 @@ namespace Recepture
             {
                 MessageBox.Show("Pri uvozu podatkov je prišlo do napake!!!\n\n" + ex.ToString(), "OPOZORILO UVOZ PODATKOV",
                                 MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
 
             MessageBox.Show("Podatki uspešno uvoženi.", "UVOZ PODATKOV", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -59,7 +59,7 @@ namespace Recepture
                         drRecepture.opis = drRecepturaVnos["opis"].ToString() != string.Empty ? drRecepturaVnos["opis"].ToString() : "";
                         drRecepture.opomba = drRecepturaVnos["opomba"].ToString() != string.Empty ? drRecepturaVnos["opomba"].ToString() : "";
                         drRecepture.koeficient = drRecepturaVnos["koeficient"].ToString() != string.Empty ? drRecepturaVnos["koeficient"].ToString() : "";
-                        drRecepture.zunanjiUporabniki = Convert.ToBoolean(drRecepturaVnos["zunanjiUporabniki"].ToString());
+                        drRecepture.zunanjiUporabniki = drRecepturaVnos["zunanjiUporabniki"].ToString() != string.Empty ? Convert.ToBoolean(drRecepturaVnos["zunanjiUporabniki"].ToString()) : true;
                         dtRecepture.AddRECEPTURARow(drRecepture);
 
                         dtPostavka = new DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSDataTable();
@@ -76,7 +76,7 @@ namespace Recepture
                         uspesnoMigriraneNoveRecepture++;
                     }
                 }
-                else
+                else if (recepturaObstaja)
                 {
                     if (drRecepturaVnos["koda_recepture"].ToString().Substring(drRecepturaVnos["koda_recepture"].ToString().Length - 1, 1) != "?")
                     {
@@ -94,7 +94,7 @@ namespace Recepture
                         drRecepture.opis = drRecepturaVnos["opis"].ToString() != string.Empty ? drRecepturaVnos["opis"].ToString() : "";
                         drRecepture.opomba = drRecepturaVnos["opomba"].ToString() != string.Empty ? drRecepturaVnos["opomba"].ToString() : "";
                         drRecepture.koeficient = drRecepturaVnos["koeficient"].ToString() != string.Empty ? drRecepturaVnos["koeficient"].ToString() : "";
-                        drRecepture.zunanjiUporabniki = Convert.ToBoolean(drRecepturaVnos["zunanjiUporabniki"].ToString());
+                        drRecepture.zunanjiUporabniki = drRecepturaVnos["zunanjiUporabniki"].ToString() != string.Empty ? Convert.ToBoolean(drRecepturaVnos["zunanjiUporabniki"].ToString()) : true;
 
                         dtPostavka = new DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSDataTable();
                         foreach (DataRow row in dtPostavkaVnos.Select("id_receptura like '" + idReceptureError.ToString() + "'"))
@@ -269,6 +269,7 @@ namespace Recepture
                             catch (Exception)
                             {
                                 objTrans.Rollback();
+                                throw;
                             }
                             finally
                             {
@@ -362,7 +363,7 @@ namespace Recepture
 
         private void tbDelovniNalogPastaProcent_Leave(object sender, EventArgs e)
         {
-            if (_pastaProcentManjsaOdPredvidene > Convert.ToInt32(tbDelovniNalogPastaProcent.Text))
+            if (double.TryParse(tbDelovniNalogPastaProcent.Text, out double pasta) && _pastaProcentManjsaOdPredvidene > pasta)
             {
                 System.Windows.Forms.MessageBox.Show("BARVA NE BO DOVOLJ DOBRO POKRIVALA PRI MANJŠEM PROCENTU PASTE KOT JE PREDVIDENO.", "OPOZORILO!!!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -370,7 +371,7 @@ namespace Recepture
 
         private void tbDelovniNalogKonverterEnaProcent_Leave(object sender, EventArgs e)
         {
-            if (_pastaProcentManjsaOdPredvidene > Convert.ToInt32(tbDelovniNalogPastaProcent.Text))
+            if (double.TryParse(tbDelovniNalogPastaProcent.Text, out double pasta) && _pastaProcentManjsaOdPredvidene > pasta)
             {
                 System.Windows.Forms.MessageBox.Show("BARVA NE BO DOVOLJ DOBRO POKRIVALA PRI MANJŠEM PROCENTU PASTE KOT JE PREDVIDENO.", "OPOZORILO!!!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -408,7 +409,7 @@ namespace Recepture
             tbDelovniNalogKonverterEnaProcent.Text = "1";
             tbDelovniNalogKonverterEnaProcent.Focus();
             tbDelovniNalogKonverterEnaProcent.Text = text;
-            _pastaProcentManjsaOdPredvidene = Convert.ToInt32(tbDelovniNalogPastaProcent.Text);
+            _pastaProcentManjsaOdPredvidene = Convert.ToDouble(tbDelovniNalogPastaProcent.Text);
 
             this.ProcessTabKey(true);
         }

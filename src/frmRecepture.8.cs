@@ -32,7 +32,9 @@ namespace Recepture
                     dELOVNINALOGMATERIALBindingSource4.DataSource = null;
                     dtDelovniNalogSearch = Global.receptureBL.multySearchDelovniNalogData();
 
-                    dELOVNINALOGMATERIALBindingSource4.DataSource = dtDelovniNalogSearch.AsEnumerable()
+                    // CopyToDataTable throws on an empty sequence: with no orders the list stays empty.
+                    if (dtDelovniNalogSearch.Rows.Count > 0)
+                        dELOVNINALOGMATERIALBindingSource4.DataSource = dtDelovniNalogSearch.AsEnumerable()
                                                 .GroupBy(x => x.Field<int>("id_delovni_nalog"))
                                                 .Select(y => y.First()).CopyToDataTable<DsDelovniNalogSearch.DELOVNINALOGMATERIALRow>();
 
@@ -79,11 +81,13 @@ namespace Recepture
                         {
                             dtDelovniNalogSearch = new DsDelovniNalogSearch.DELOVNINALOGMATERIALDataTable();
                             dtDelovniNalogSearch = Global.receptureBL.multySearchDelovniNalogData();
-                            dELOVNINALOGMATERIALBindingSource4.RemoveFilter();
+                            // The binding source is bound to the grid, so it is changed on the UI thread.
+                            Invoke((MethodInvoker)(() => dELOVNINALOGMATERIALBindingSource4.RemoveFilter()));
 
                             // CopyToDataTable throws on an empty sequence, so grouping and binding
-                            // happen only when rows came back.
-                            if (dtDelovniNalogSearch.Rows.Count > 0)
+                            // happen only when rows came back, and only for a search that a later
+                            // keystroke has not cancelled while its query ran.
+                            if (dtDelovniNalogSearch.Rows.Count > 0 && TaskExtensions.CanExecute(token))
                             {
                                 Invoke((MethodInvoker)delegate
                                 {

@@ -166,10 +166,10 @@ namespace Recepture
             // with converter one directly after them. Example: three "40." rows at indexes 0 to 2
             // put the difference into row 3.
             dtDelovniNalogMaterialEditAdd.Rows[aa1]["kolicina"] = delovniNalogRazlikaKonverter1.ToString();
-            // Convert.ToInt32 throws FormatException when a percent text box is empty or not a
-            // whole number, and nothing here catches it.
-            dtDelovniNalogMaterialEditAdd.Rows[aa1]["pastaProcent"] = Convert.ToInt32(tbDelovniNalogPastaProcent.Text);
-            dtDelovniNalogMaterialEditAdd.Rows[aa1]["konverterProcent"] = Convert.ToInt32(tbDelovniNalogKonverterEnaProcent.Text);
+            // The whole-number columns take the percentages rounded, so "67,5" is kept as 68. An
+            // empty percent text box throws, and nothing here catches it.
+            dtDelovniNalogMaterialEditAdd.Rows[aa1]["pastaProcent"] = Convert.ToInt32(Convert.ToDouble(tbDelovniNalogPastaProcent.Text));
+            dtDelovniNalogMaterialEditAdd.Rows[aa1]["konverterProcent"] = Convert.ToInt32(Convert.ToDouble(tbDelovniNalogKonverterEnaProcent.Text));
         }
 
         /// <summary>
@@ -572,7 +572,9 @@ namespace Recepture
                             dtSarzeRecepture = Global.receptureBL.selectSarzeRecepturaOpenSearch(pageIndex, pageSize);
                         }
 
-                        if (dtSarzeRecepture.Count != 0)
+                        // A first page is shown even when empty, so a search that finds nothing
+                        // clears the grid; a later empty page keeps the rows shown.
+                        if (dtSarzeRecepture.Count != 0 || pageIndex == 1)
                         {
                             // The continuation may run off the UI thread, so controls are touched
                             // only through Invoke.
@@ -793,6 +795,7 @@ namespace Recepture
             catch(Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                counter = 0;
             }
             finally
             {
@@ -834,16 +837,16 @@ namespace Recepture
                 dtMaterial = new DataSet.Administration.DsMaterial.MATERIALDataTable();
                 dtMaterial = Global.receptureBL.getMaterialData(search);
 
-                // % is a wildcard only with LIKE. Here it is part of a plain string range
-                // comparison.
-                counter = Convert.ToInt32(dtMaterial.Compute("COUNT(koda)", "koda >='80.%' AND koda <= '99.%'"));
+                // % is a wildcard only with LIKE. In the range it is a plain character, which
+                // sorts below the digits, so codes 99.x are matched by the LIKE.
+                counter = Convert.ToInt32(dtMaterial.Compute("COUNT(koda)", "(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')"));
 
                 if (counter == 1)
                 {
                     dtM = new DataTable();
                     dtM = dtMaterial;
                     dtMaterial = new DataSet.Administration.DsMaterial.MATERIALDataTable();
-                    foreach (DataRow r in dtM.Select("koda >='80.%' AND koda <= '99.%'"))
+                    foreach (DataRow r in dtM.Select("(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')"))
                     {
                         DataSet.Administration.DsMaterial.MATERIALRow rowM = dtMaterial.NewMATERIALRow();
 
@@ -872,6 +875,7 @@ namespace Recepture
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                counter = 0;
             }
             finally
             {

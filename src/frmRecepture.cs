@@ -72,7 +72,7 @@ namespace Recepture
         private string postavkaMaterialSifra = null;
         private List<string> listUpdateMaterialCena = null;
         private string _selectedPathUploadDB = null;
-        private int _pastaProcentManjsaOdPredvidene = 0;
+        private double _pastaProcentManjsaOdPredvidene = 0;
         private int defaultPageIndex = 1;
         private int defaultPageSize = 50;
         private BindingSource bi = null;
@@ -190,7 +190,7 @@ namespace Recepture
             // reports a normal finish.
             if (ConfigurationManager.ConnectionStrings["ReceptureMaterialMigration.ConnectionString"] != null)
             {
-                switch (ConfigurationManager.AppSettings["DBType"].ToString() ?? string.Empty)
+                switch (ConfigurationManager.AppSettings["DBType"] ?? string.Empty)
                 {
                     case "konemcolor":
                     case "local":
@@ -380,6 +380,11 @@ namespace Recepture
         private void convertToThousands()
         {
             double sumMatKolicina = this.dtPostavkaVnos.AsEnumerable().Sum(x => Convert.ToDouble(x["material_kolicina"]));
+            // Amounts that sum to 0 cannot be rescaled and are left as they are.
+            if (sumMatKolicina == 0)
+            {
+                return;
+            }
 
             List<double> tmp = new List<double>();
             List<string> tmpString = new List<string>();

@@ -124,8 +124,17 @@ namespace Recepture.Tests
 
             using (frmApplicationSettings frm = Ui.Open(new frmApplicationSettings()))
             {
-                DsUserEditAdd.USERDataTable users = (DsUserEditAdd.USERDataTable)Ui.Find<DataGridView>(frm, "dgvUserEditAdd").DataSource;
-                users.First(u => u.uporabniskoIme == name).priimek = "Novak";
+                DataGridView grid = Ui.Find<DataGridView>(frm, "dgvUserEditAdd");
+                DsUserEditAdd.USERDataTable users = (DsUserEditAdd.USERDataTable)grid.DataSource;
+                DsUserEditAdd.USERRow user = users.First(u => u.uporabniskoIme == name);
+                user.priimek = "Novak";
+                // The end of the edit compares the company name with the other users' only; a row without one is passed over.
+                DsUserEditAdd.USERRow empty = users.NewUSERRow();
+                users.AddUSERRow(empty);
+                int index = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row == user).Index;
+                Assert.Empty(Ui.Messages(() => typeof(DataGridView).GetMethod("OnCellEndEdit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, index) })));
+                empty.Delete();
                 Ui.Click(frm, "btnSaveUser");
             }
             Assert.Equal("Novak", FindUser(name).priimek);

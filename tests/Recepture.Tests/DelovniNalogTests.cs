@@ -329,6 +329,11 @@ namespace Recepture.Tests
                 Pocakaj(() => Nalogi(grid).SequenceEqual(new[] { drugi, prvi }));
                 Ui.Type(main, "tbDelovniNalogSearch", "Stranka " + podatki.u);
                 Pocakaj(() => Nalogi(grid).SequenceEqual(new[] { prvi }));
+                // A search that finds nothing empties the list and hides the loader.
+                Ui.Type(main, "tbDelovniNalogSearch", "Stranka " + podatki.u + " brez");
+                Pocakaj(() => Nalogi(grid).Count == 0 && !Ui.Find<Control>(main, "pbDelovniNalogPregledLoader").Visible);
+                Ui.Type(main, "tbDelovniNalogSearch", "Stranka " + podatki.u);
+                Pocakaj(() => Nalogi(grid).SequenceEqual(new[] { prvi }));
 
                 // A double-click reprints the order: the dialog shows it and makes its PDF.
                 string pdf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["PdfFolder"], "DelovniNalog_" + prvi + ".pdf");
@@ -437,6 +442,50 @@ namespace Recepture.Tests
                 Assert.Contains("DELOVNI NALOG št. " + stevilka, pdf);
                 Assert.Contains("Q" + u, pdf);
                 Assert.Contains("Konverter dva", pdf);
+            }
+        }
+
+        [Fact]
+        public void PastaShareWithDecimalsFromTheKoeficientAndAConverter99AreTakenAndTheShareStaysBelow100()
+        {
+            // Converter 1 gives 45 % pasta, the recipe's koeficient 1,5 makes it 67,5 %; converter 2 has a code 99.x.
+            Podatki podatki = new Podatki();
+            string u = podatki.u;
+            Database.InTransaction((con, tran) =>
+            {
+                Database.Execute(con, tran, "UPDATE MATERIAL SET pastaProcent = 45 WHERE sifra = @s", Database.P("s", "K" + u));
+                Database.Execute(con, tran, "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, id_vrsteMateriala) VALUES (@s, @k, 'Konverter 99', 2)",
+                    Database.P("s", "D" + u), Database.P("k", "99.5" + u));
+                int id = Convert.ToInt32(Database.Scalar(con, tran, "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture, koeficient) VALUES (now(), 1, @k, '1,5') RETURNING id_recepture", Database.P("k", "Q" + u)));
+                Database.Execute(con, tran, "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES (@k, @r, '300')", Database.P("k", "40." + u), Database.P("r", id));
+            });
+            using (frmRecepture main = Ui.MainWindow())
+            {
+                TextBox pasta = Ui.Find<TextBox>(main, "tbDelovniNalogPastaProcent");
+                TextBox konverter = Ui.Find<TextBox>(main, "tbDelovniNalogKonverterEnaProcent");
+                Action<string, string> enter = (ime, koda) =>
+                {
+                    TextBox box = Ui.Find<TextBox>(main, ime);
+                    box.Text = koda;
+                    Assert.Empty(Ui.Messages(() => Ui.Key(box, Keys.Enter)));
+                };
+                enter("tbDelovniNalogRecepturaKoda", "Q" + u);
+                enter("tbDelovniNalogKonverterEna", "90." + u);
+                Assert.Equal(new[] { "67,5", "32,5" }, new[] { pasta.Text, konverter.Text });
+                Assert.Equal(new[] { "202,50", "797,50" }, Kolicine(main));
+                Assert.Empty(Ui.Messages(() => typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pasta, new object[] { EventArgs.Empty })));
+
+                // 100 % or more is cut to 99 % and converter 1 keeps 1 %.
+                main.ActiveControl = pasta;
+                Assert.Empty(Ui.Messages(() => pasta.Text = "120"));
+                Assert.Equal(new[] { "99", "1" }, new[] { pasta.Text, konverter.Text });
+                Assert.Equal(new[] { "297,00", "703,00" }, Kolicine(main));
+
+                Assert.Empty(Ui.Messages(() => pasta.Text = "70,5"));
+                enter("tbDelovniNalogKonverterDva", "99.5" + u);
+                Assert.Equal("Konverter 99", Ui.Find<TextBox>(main, "tbDelovniNalogNazivKonverterjaDva").Text);
+                Assert.Empty(Ui.Messages(() => Ui.Click(main, "btnOdstraniKonverterDva")));
+                Assert.Equal(new[] { "", "29,5" }, new[] { Ui.Find<TextBox>(main, "tbDelovniNalogKonverterDva").Text, konverter.Text });
             }
         }
 

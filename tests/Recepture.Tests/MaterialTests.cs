@@ -178,6 +178,14 @@ namespace Recepture.Tests
         {
             OnScreen("KONVERTER", main =>
             {
+                // A share typed as no whole number leaves the other box as it is.
+                foreach (string box in new[] { "tbMaterialPastaProcent", "tbMaterialKonverterProcent" })
+                {
+                    main.ActiveControl = Ui.Find<TextBox>(main, box);
+                    Ui.Type(main, box, "30,5");
+                    Ui.Type(main, box, "-");
+                }
+                Assert.Equal(new[] { "-", "-" }, new[] { "tbMaterialPastaProcent", "tbMaterialKonverterProcent" }.Select(box => Ui.Find<TextBox>(main, box).Text));
                 Ui.Type(main, "tbMaterialSifra1", "S" + x);
                 Ui.Type(main, "tbMaterialKoda", "K" + x);
                 Ui.Type(main, "tbMaterialNazivBlaga", "Konverter " + x);

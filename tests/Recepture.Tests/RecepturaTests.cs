@@ -183,9 +183,15 @@ namespace Recepture.Tests
                 Ui.Click(main, "btnVnesiRecepturo");
                 Assert.Equal(new[] { Color.Red, Color.Red, Color.Red }, new[] { "tbReceptureTipRecepture", "tbReceptureKodaRecepture", "tbReceptureKoeficient" }.Select(n => Ui.Find<TextBox>(main, n).BackColor));
 
-                Ui.Type(main, "tbReceptureTipRecepture", "Konem");
+                // A save that the database refuses (a type longer than its 50 characters) keeps the recipe on the form.
+                Ui.Type(main, "tbReceptureTipRecepture", new string('K', 51));
                 Ui.Type(main, "tbReceptureKodaRecepture", "R" + id);
                 Ui.Type(main, "tbReceptureKoeficient", "1");
+                Assert.Single(Ui.Messages(() => Ui.Click(main, "btnVnesiRecepturo")));
+                Assert.True(Ui.Find<Button>(main, "btnVnesiRecepturo").Enabled);
+                Assert.Equal(new[] { a + "=666,67", b2 + "=333,33" }, Shown(main));
+
+                Ui.Type(main, "tbReceptureTipRecepture", "Konem");
                 Ui.Type(main, "tbReceptureOpis", "nova");
                 Ui.Click(main, "btnVnesiRecepturo");
                 Assert.False(Ui.Find<Button>(main, "btnVnesiRecepturo").Enabled);

@@ -198,7 +198,8 @@ namespace Recepture.Tests
         {
             // A database of its own (a private schema from db/recepture.sql): the upload rewrites every exported recipe.
             string shema = "uvoz_" + Guid.NewGuid().ToString("N");
-            string mapa = Path.Combine(Path.GetTempPath(), "recepture-" + Guid.NewGuid().ToString("N"));
+            // A '_' followed by a capital letter in the folder's path does not name a table.
+            string mapa = Path.Combine(Path.GetTempPath(), "recepture_T" + Guid.NewGuid().ToString("N"));
             string povezava = Global.connectionString;
             using (NpgsqlConnection con = Database.Open())
             {
@@ -213,7 +214,7 @@ namespace Recepture.Tests
                     Database.Execute(con, null,
                         "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, id_vrsteMateriala) VALUES ('S1', 'K1', 'bela', 1);" +
                         "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture, opis, zunanjiUporabniki) VALUES " +
-                        "(now(), 1, 'RA', 'nova', true), (now(), 1, 'RB', 'stara', true), (now(), 1, 'RC', 'notranja', false);" +
+                        "(now(), 1, 'RA', 'nova', true), (now(), 1, 'RB', 'stara', true), (now(), 1, 'RC', 'notranja', false), (now(), 1, '', 'brez', true), (now(), 1, '0', 'nič', true);" +
                         "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES ('K1', 1, '250,5'), ('K1', 2, '10'), ('K1', 3, '5');");
                 }
                 Directory.CreateDirectory(mapa);
@@ -226,7 +227,8 @@ namespace Recepture.Tests
 
                     using (NpgsqlConnection con = Database.Open())
                     {
-                        Database.Execute(con, null, "DELETE FROM RECEPTURA WHERE koda_recepture = 'RA'; UPDATE RECEPTURA SET opis = 'spremenjena' WHERE koda_recepture = 'RB'");
+                        // Recipes with an empty code or code 0 are not added.
+                        Database.Execute(con, null, "DELETE FROM RECEPTURA WHERE koda_recepture IN ('RA', '', '0'); UPDATE RECEPTURA SET opis = 'spremenjena' WHERE koda_recepture = 'RB'");
                     }
                     Ui.Modal<frmUvozVBazoStrank>(() => Ui.Click(main, "btnUvoziBazo"), dialog =>
                     {
@@ -234,15 +236,16 @@ namespace Recepture.Tests
                         Ui.Click(dialog, "btnUvozi");
                     });
                     Label done = Ui.Find<Label>(main, "lblProcentUploadTransface");
-                    Assert.Equal(new[] { "Podatki uspešno uvoženi." }, Ui.Messages(() =>
+                    List<string> sporocila = Ui.Messages(() =>
                     {
                         for (int i = 0; i < 200 && done.Text != "Done!"; i++)
                         {
                             Thread.Sleep(50);
                             Application.DoEvents();
                         }
-                    }));
-                    Assert.Equal(new[] { "1", "1", "2 / 2" }, new[] { "lblNumberAddNew", "lblNumberUpdate", "lblNumberUpload" }.Select(label => Ui.Find<Label>(main, label).Text));
+                    });
+                    Assert.Equal(new[] { "Recepture , 0,  se ni/niso prenesle na bazo.", "Podatki uspešno uvoženi." }, sporocila.Select(s => s.Split('\n')[0]));
+                    Assert.Equal(new[] { "1", "1", "2 / 4" }, new[] { "lblNumberAddNew", "lblNumberUpdate", "lblNumberUpload" }.Select(label => Ui.Find<Label>(main, label).Text));
                 }
 
                 using (NpgsqlConnection con = Database.Open())

@@ -146,6 +146,13 @@ namespace Recepture.Tests
                     Assert.Equal(2, sporocila.Count);
                     Assert.Equal("Baza ni bila uspešno posodobljena.", sporocila[1]);
                     Assert.True(main.Visible);
+
+                    // An export whose script fails in the database (a material type that is there already) is refused too.
+                    File.WriteAllText(datoteka, EncryptDecryptString.Encrypt("INSERT INTO VRSTAMATERIALA (id_vrsteMateriala, ime) VALUES (1, 'PASTA');", kljuc));
+                    sporocila = Ui.Messages(() => Datoteka(() => Ui.Click(main, "btnLoaklniUvozBaze"), datoteka));
+                    Assert.Equal(2, sporocila.Count);
+                    Assert.Equal("Baza ni bila uspešno posodobljena.", sporocila[1]);
+                    Assert.True(main.Visible);
                 }
             }
             finally

@@ -101,6 +101,20 @@ namespace Recepture.Tests
                 return Tuple.Create(header, receptura, postavke);
             }
 
+            /// <summary>Converter 1 gives pastaProcent % pasta; a second converter and a recipe "Q" + u of the pasta alone with the koeficient.</summary>
+            public void ReceptaPaste(int pastaProcent, string koeficient, string kodaDrugega, string nazivDrugega)
+            {
+                Database.InTransaction((con, tran) =>
+                {
+                    Database.Execute(con, tran, "UPDATE MATERIAL SET pastaProcent = @p WHERE sifra = @s", Database.P("p", pastaProcent), Database.P("s", "K" + u));
+                    Database.Execute(con, tran, "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, specificnaTeza, id_vrsteMateriala) VALUES (@s, @k, @n, '0,8', 2)",
+                        Database.P("s", "D" + u), Database.P("k", kodaDrugega), Database.P("n", nazivDrugega));
+                    int id = Convert.ToInt32(Database.Scalar(con, tran, "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture, koeficient) VALUES (now(), 1, @k, @c) RETURNING id_recepture",
+                        Database.P("k", "Q" + u), Database.P("c", koeficient)));
+                    Database.Execute(con, tran, "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES (@k, @r, '300')", Database.P("k", "40." + u), Database.P("r", id));
+                });
+            }
+
             public int Shrani(string sifraStranke)
             {
                 var nalog = Nalog(sifraStranke);
@@ -377,14 +391,7 @@ namespace Recepture.Tests
             // A recipe of the pasta alone; the converter 1 gives 60 % pasta, a second converter 90.2x.
             Podatki podatki = new Podatki();
             string u = podatki.u;
-            Database.InTransaction((con, tran) =>
-            {
-                Database.Execute(con, tran, "UPDATE MATERIAL SET pastaProcent = 60 WHERE sifra = @s", Database.P("s", "K" + u));
-                Database.Execute(con, tran, "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, specificnaTeza, id_vrsteMateriala) VALUES (@s, @k, 'Konverter dva', '0,8', 2)",
-                    Database.P("s", "D" + u), Database.P("k", "90.2" + u));
-                int id = Convert.ToInt32(Database.Scalar(con, tran, "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture) VALUES (now(), 1, @k) RETURNING id_recepture", Database.P("k", "Q" + u)));
-                Database.Execute(con, tran, "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES (@k, @r, '300')", Database.P("k", "40." + u), Database.P("r", id));
-            });
+            podatki.ReceptaPaste(60, "1", "90.2" + u, "Konverter dva");
             using (frmRecepture main = Ui.MainWindow())
             {
                 TextBox stranka = Ui.Find<TextBox>(main, "tbDelovniNalogNazivStrankeSearch");
@@ -451,14 +458,7 @@ namespace Recepture.Tests
             // Converter 1 gives 45 % pasta, the recipe's koeficient 1,5 makes it 67,5 %; converter 2 has a code 99.x.
             Podatki podatki = new Podatki();
             string u = podatki.u;
-            Database.InTransaction((con, tran) =>
-            {
-                Database.Execute(con, tran, "UPDATE MATERIAL SET pastaProcent = 45 WHERE sifra = @s", Database.P("s", "K" + u));
-                Database.Execute(con, tran, "INSERT INTO MATERIAL (sifra, koda, nazivMateriala, id_vrsteMateriala) VALUES (@s, @k, 'Konverter 99', 2)",
-                    Database.P("s", "D" + u), Database.P("k", "99.5" + u));
-                int id = Convert.ToInt32(Database.Scalar(con, tran, "INSERT INTO RECEPTURA (datum_vnosa, id_uporabnika, koda_recepture, koeficient) VALUES (now(), 1, @k, '1,5') RETURNING id_recepture", Database.P("k", "Q" + u)));
-                Database.Execute(con, tran, "INSERT INTO POSTAVKA (koda, id_receptura, kolicina) VALUES (@k, @r, '300')", Database.P("k", "40." + u), Database.P("r", id));
-            });
+            podatki.ReceptaPaste(45, "1,5", "99.5" + u, "Konverter 99");
             using (frmRecepture main = Ui.MainWindow())
             {
                 TextBox pasta = Ui.Find<TextBox>(main, "tbDelovniNalogPastaProcent");

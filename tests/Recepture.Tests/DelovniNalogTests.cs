@@ -30,7 +30,8 @@ namespace Recepture.Tests
         /// <summary>Two materials (a pasta 40.x and a converter 90.x), a recipe of both and a customer, all with one unique suffix.</summary>
         private class Podatki
         {
-            public string u = Guid.NewGuid().ToString("N").Substring(0, 8);
+            // Not digits alone, which the customer search takes for a šifra.
+            public string u = "u" + Guid.NewGuid().ToString("N").Substring(0, 7);
             public int idRecepture;
 
             public Podatki()

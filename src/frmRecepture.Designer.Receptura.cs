@@ -4,7 +4,7 @@ namespace Recepture
     {
         private void InitializeComponentPart3()
         {
-            System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(frmRecepture));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRecepture));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgvKraj.AllowUserToDeleteRows = false;
             this.dgvKraj.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
@@ -149,7 +149,7 @@ namespace Recepture
             // 
             // pbRecepturaOznakaInfo
             // 
-            this.pbRecepturaOznakaInfo.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("pbRecepturaOznakaInfo.BackgroundImage")));
+            this.pbRecepturaOznakaInfo.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbRecepturaOznakaInfo.BackgroundImage")));
             this.pbRecepturaOznakaInfo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.pbRecepturaOznakaInfo.Location = new System.Drawing.Point(366, 159);
             this.pbRecepturaOznakaInfo.Name = "pbRecepturaOznakaInfo";
@@ -511,7 +511,7 @@ namespace Recepture
             // btnVnesiRecepturo
             // 
             this.btnVnesiRecepturo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnVnesiRecepturo.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("btnVnesiRecepturo.BackgroundImage")));
+            this.btnVnesiRecepturo.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnVnesiRecepturo.BackgroundImage")));
             this.btnVnesiRecepturo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.btnVnesiRecepturo.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnVnesiRecepturo.Enabled = false;
@@ -558,7 +558,7 @@ namespace Recepture
             // 
             // btnClear
             // 
-            this.btnClear.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("btnClear.BackgroundImage")));
+            this.btnClear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnClear.BackgroundImage")));
             this.btnClear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.btnClear.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnClear.Location = new System.Drawing.Point(150, 92);
@@ -626,7 +626,7 @@ namespace Recepture
             // 
             // btnDodaj
             // 
-            this.btnDodaj.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("btnDodaj.BackgroundImage")));
+            this.btnDodaj.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDodaj.BackgroundImage")));
             this.btnDodaj.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.btnDodaj.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnDodaj.Location = new System.Drawing.Point(105, 92);
@@ -732,7 +732,7 @@ namespace Recepture
             // 
             // btnRecepturaMaterialAdd
             // 
-            this.btnRecepturaMaterialAdd.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("btnRecepturaMaterialAdd.BackgroundImage")));
+            this.btnRecepturaMaterialAdd.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnRecepturaMaterialAdd.BackgroundImage")));
             this.btnRecepturaMaterialAdd.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.btnRecepturaMaterialAdd.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnRecepturaMaterialAdd.Location = new System.Drawing.Point(242, 13);
@@ -1149,7 +1149,7 @@ namespace Recepture
             // 
             // btnDelovniNalogStrankaOdstani
             // 
-            this.btnDelovniNalogStrankaOdstani.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("btnDelovniNalogStrankaOdstani.BackgroundImage")));
+            this.btnDelovniNalogStrankaOdstani.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDelovniNalogStrankaOdstani.BackgroundImage")));
             this.btnDelovniNalogStrankaOdstani.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.btnDelovniNalogStrankaOdstani.FlatAppearance.BorderSize = 0;
             this.btnDelovniNalogStrankaOdstani.Location = new System.Drawing.Point(626, 8);

@@ -145,7 +145,7 @@ namespace Recepture
             {
                 // userName is first name and surname joined by a space. Only the user named in
                 // this setting gets focus on the note box.
-                if (userName != ConfigurationManager.AppSettings["UserFocusOpombaDN"].ToString())
+                if (userName != ConfigurationManager.AppSettings["UserFocusOpombaDN"])
                     this.tbDelovniNalogRecepturaKoda.Focus();
                 else
                     this.tbDelovniNalogOpomba.Focus();
@@ -386,9 +386,6 @@ namespace Recepture
                 return;
             }
 
-            List<double> tmp = new List<double>();
-            List<string> tmpString = new List<string>();
-
             foreach (DataRow dr in this.dtPostavkaVnos.Rows)
             {
                 // Column index 2 is read and written while the sum uses "material_kolicina", so
@@ -396,8 +393,7 @@ namespace Recepture
                 // about 1000. For example, 200 and 300 (sum 500) become 400 and 600.
                 double value = Convert.ToDouble(dr[2].ToString()) * 1000;
                 value = value / sumMatKolicina;
-                string dbNewKolicina = Math.Round(value, 2).ToString();
-                dr[2] = dbNewKolicina;
+                dr[2] = Math.Round(value, 2).ToString();
             }
 
             this.loadDataGridViewPostavka();

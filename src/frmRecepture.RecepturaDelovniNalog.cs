@@ -366,14 +366,14 @@ namespace Recepture
         {
             double sum = 0.0;
 
-            foreach (DataRow value in dtPostavkaVnos)
+            foreach (DataRow row in dtPostavkaVnos)
             {
-                double pase;
+                double kolicina;
                 // Column 2 is read with the current culture. A quantity that does not parse counts
                 // as 0, so "1.5", "abc" and "2" sum to 3.5.
-                double.TryParse(value[2].ToString(), out pase);
+                double.TryParse(row[2].ToString(), out kolicina);
 
-                sum += pase;
+                sum += kolicina;
             }
 
             return sum;
@@ -608,11 +608,11 @@ namespace Recepture
                 foreach (DataRow row in dtDelovniNalogMaterialEditAdd.Select("koda LIKE '40.%'"))
                 {//select vseh vrstic s kodo, ki se začne z "40."
 
-                    double tempTe = 0.0;
+                    double kolicina = 0.0;
                     // An unparseable kolicina counts as 0 and is written back as "0".
-                    double.TryParse(row["kolicina"].ToString(), out tempTe);
+                    double.TryParse(row["kolicina"].ToString(), out kolicina);
 
-                    double newKolicina = tempTe * pastaProcent / 100;
+                    double newKolicina = kolicina * pastaProcent / 100;
 
                     row["kolicina"] = Math.Round(newKolicina, 3).ToString();
                 }
@@ -645,12 +645,12 @@ namespace Recepture
             for (int v = 0; v < dtDelovniNalogMaterialEditAdd.Rows.Count; v++)
             {
 
-                double tempTe = 0.0;
+                double kolicina = 0.0;
                 // An empty or non-numeric kolicina, such as that of a converter 1 row not yet
                 // filled, counts as 0.
-                double.TryParse(dtDelovniNalogMaterialEditAdd.Rows[v]["kolicina"].ToString(), out tempTe);
+                double.TryParse(dtDelovniNalogMaterialEditAdd.Rows[v]["kolicina"].ToString(), out kolicina);
 
-                tempSkupaj += tempTe;
+                tempSkupaj += kolicina;
 
                 dtDelovniNalogMaterialEditAdd.Rows[v]["sestevekPostavk"] = Math.Round(tempSkupaj, 3).ToString();
             }

@@ -204,11 +204,11 @@ namespace Recepture
         {
             // UserState carries the percentage at index 0 and the count of updated prices at index
             // 1.
-            int[] tmp = (int[])e.UserState;
+            int[] workerParameters = (int[])e.UserState;
 
-            lblProcentDataTransfer.Text = tmp[0].ToString() + "%";
-            lblMaterialPosodobitevCen.Text = tmp[1].ToString();
-            if (tmp[1] > 0)
+            lblProcentDataTransfer.Text = workerParameters[0].ToString() + "%";
+            lblMaterialPosodobitevCen.Text = workerParameters[1].ToString();
+            if (workerParameters[1] > 0)
             {
                 // The button for viewing updated prices appears only once at least one price has
                 // changed.
@@ -219,7 +219,7 @@ namespace Recepture
                 btnPrikaziPosodobljeneCene.Visible = false;
             }
             // Value must stay within the bar's Minimum..Maximum, otherwise setting it throws.
-            pbMaterialCenaUpdate.Value = tmp[0];
+            pbMaterialCenaUpdate.Value = workerParameters[0];
         }
 
         private void bwMaterialCenaUpdate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -254,18 +254,18 @@ namespace Recepture
 
         private void bwUploadDB_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            int[] tmp = (int[])e.UserState;
+            int[] workerParameters = (int[])e.UserState;
 
-            pbUploadDB.Value = tmp[4];
+            pbUploadDB.Value = workerParameters[4];
             // Index 4 holds the percentage, and the label shows it plus one, so a value of 99
             // reads "100%". The progress bar needs the unshifted value, because a value outside
             // its Minimum..Maximum throws.
-            lblProcentUploadTransface.Text = "Processing..." + (tmp[4] + 1).ToString() + "%";
+            lblProcentUploadTransface.Text = "Processing..." + (workerParameters[4] + 1).ToString() + "%";
             // Index 1 holds the added count, index 0 the updated count, and indexes 2 and 3 the
             // processed and total counts.
-            lblNumberAddNew.Text = tmp[1].ToString();
-            lblNumberUpdate.Text = tmp[0].ToString();
-            lblNumberUpload.Text = tmp[2].ToString() + " / " + tmp[3].ToString();
+            lblNumberAddNew.Text = workerParameters[1].ToString();
+            lblNumberUpdate.Text = workerParameters[0].ToString();
+            lblNumberUpload.Text = workerParameters[2].ToString() + " / " + workerParameters[3].ToString();
         }
 
         private void bwUploadDB_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

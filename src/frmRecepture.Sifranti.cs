@@ -281,39 +281,39 @@ namespace Recepture
 
         private bool saveStrankaData()
         {
-            DsStrankaEditAdd.STRANKARow material = null;
+            DsStrankaEditAdd.STRANKARow stranka = null;
             try
             {
                 if (rbStrankaAdd.Checked)
                 {
                     dtStrankaEditAdd = new DsStrankaEditAdd.STRANKADataTable();
-                    material = dtStrankaEditAdd.NewSTRANKARow();
+                    stranka = dtStrankaEditAdd.NewSTRANKARow();
                 }
                 else if (rbStrankaUredi.Checked)
                 {
                     // Edit mode reuses the table loaded by updateStrankaData; it is disposed in
                     // finally, so each edit needs a fresh load.
-                    material = dtStrankaEditAdd[0];
+                    stranka = dtStrankaEditAdd[0];
                 }
 
-                material.sifra = tbStrnkaSifra.Text;
-                material.nazivStranke = tbStrankaNazivStranke.Text;
-                material.kontaktnaOseba = tbStrankaKontaktnaOseba.Text;
-                material.telefonskaStevilka = tbStrankaTelefonskaStevilka.Text;
-                material.fax = tbStrankaFax.Text;
-                material.ePosta = tbStrankaEPosta.Text;
-                material.opombe = tbStrankaOpomba.Text;
+                stranka.sifra = tbStrnkaSifra.Text;
+                stranka.nazivStranke = tbStrankaNazivStranke.Text;
+                stranka.kontaktnaOseba = tbStrankaKontaktnaOseba.Text;
+                stranka.telefonskaStevilka = tbStrankaTelefonskaStevilka.Text;
+                stranka.fax = tbStrankaFax.Text;
+                stranka.ePosta = tbStrankaEPosta.Text;
+                stranka.opombe = tbStrankaOpomba.Text;
 
                 int value = 0;
                 // The postal code is set only when it parses. When it does not, a new customer
                 // keeps the column default and an edited one keeps its stored code.
                 if (Int32.TryParse(tbStrankaPostnaStevilka.Text, out value))
-                    material.postnaStevilka = value;
+                    stranka.postnaStevilka = value;
 
 
                 if (rbStrankaAdd.Checked)
                 {
-                    dtStrankaEditAdd.AddSTRANKARow(material);
+                    dtStrankaEditAdd.AddSTRANKARow(stranka);
                 }
 
                 Global.receptureBL.updateStrankaData(dtStrankaEditAdd);
@@ -325,9 +325,9 @@ namespace Recepture
             }
             finally
             {
-                if (material != null)
+                if (stranka != null)
                 {
-                    material = null;
+                    stranka = null;
                 }
                 if (dtStrankaEditAdd != null)
                 {
@@ -848,7 +848,7 @@ namespace Recepture
             {
 
                 int updateCena = 0;
-                int progresbarPrecentage = 0;
+                int numberOfProcessed = 0;
                 // The list is loaded here as loadDataGridViewMaterial loads it (every type of the
                 // search); the field dtMaterial is disposed whenever a material is opened or cleared.
                 DsMaterial.MATERIALDataTable dtMaterial = Global.receptureBL.getMaterialData(tbMaterialSearch.Text);
@@ -866,7 +866,7 @@ namespace Recepture
                         // The counter advances for every material, matched or not. Progress is
                         // reported only for matched materials that reach the end of this block, so
                         // the shown percentage can jump.
-                        progresbarPrecentage++;
+                        numberOfProcessed++;
 
                         // Apostrophes are doubled because DataTable.Select takes an expression
                         // with single-quoted literals, so O'K becomes 'O''K'. Trim drops padding
@@ -902,7 +902,7 @@ namespace Recepture
                             // Integer division truncates, so the 3rd of 40 materials reports 3 *
                             // 100 / 40 = 7. The loop runs over dtMaterial's rows, so
                             // numberOfRecord is at least 1 whenever this line runs.
-                            int progresPercentage = progresbarPrecentage * 100 / numberOfRecord;
+                            int progresPercentage = numberOfProcessed * 100 / numberOfRecord;
 
                             // The first argument to ReportProgress is this loop index (0, then 1),
                             // not a percentage. The real percentage and the running update count

@@ -145,7 +145,7 @@ namespace Recepture
             {
                 // userName is first name and surname joined by a space. Only the user named in
                 // this setting gets focus on the note box.
-                if (userName != ConfigurationManager.AppSettings["UserFocusOpombaDN"].ToString())
+                if (userName != ConfigurationManager.AppSettings["UserFocusOpombaDN"])
                     this.tbDelovniNalogRecepturaKoda.Focus();
                 else
                     this.tbDelovniNalogOpomba.Focus();
@@ -204,11 +204,11 @@ namespace Recepture
         {
             // UserState carries the percentage at index 0 and the count of updated prices at index
             // 1.
-            int[] tmp = (int[])e.UserState;
+            int[] workerParameters = (int[])e.UserState;
 
-            lblProcentDataTransfer.Text = tmp[0].ToString() + "%";
-            lblMaterialPosodobitevCen.Text = tmp[1].ToString();
-            if (tmp[1] > 0)
+            lblProcentDataTransfer.Text = workerParameters[0].ToString() + "%";
+            lblMaterialPosodobitevCen.Text = workerParameters[1].ToString();
+            if (workerParameters[1] > 0)
             {
                 // The button for viewing updated prices appears only once at least one price has
                 // changed.
@@ -219,7 +219,7 @@ namespace Recepture
                 btnPrikaziPosodobljeneCene.Visible = false;
             }
             // Value must stay within the bar's Minimum..Maximum, otherwise setting it throws.
-            pbMaterialCenaUpdate.Value = tmp[0];
+            pbMaterialCenaUpdate.Value = workerParameters[0];
         }
 
         private void bwMaterialCenaUpdate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -254,18 +254,18 @@ namespace Recepture
 
         private void bwUploadDB_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            int[] tmp = (int[])e.UserState;
+            int[] workerParameters = (int[])e.UserState;
 
-            pbUploadDB.Value = tmp[4];
+            pbUploadDB.Value = workerParameters[4];
             // Index 4 holds the percentage, and the label shows it plus one, so a value of 99
             // reads "100%". The progress bar needs the unshifted value, because a value outside
             // its Minimum..Maximum throws.
-            lblProcentUploadTransface.Text = "Processing..." + (tmp[4] + 1).ToString() + "%";
+            lblProcentUploadTransface.Text = "Processing..." + (workerParameters[4] + 1).ToString() + "%";
             // Index 1 holds the added count, index 0 the updated count, and indexes 2 and 3 the
             // processed and total counts.
-            lblNumberAddNew.Text = tmp[1].ToString();
-            lblNumberUpdate.Text = tmp[0].ToString();
-            lblNumberUpload.Text = tmp[2].ToString() + " / " + tmp[3].ToString();
+            lblNumberAddNew.Text = workerParameters[1].ToString();
+            lblNumberUpdate.Text = workerParameters[0].ToString();
+            lblNumberUpload.Text = workerParameters[2].ToString() + " / " + workerParameters[3].ToString();
         }
 
         private void bwUploadDB_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -386,9 +386,6 @@ namespace Recepture
                 return;
             }
 
-            List<double> tmp = new List<double>();
-            List<string> tmpString = new List<string>();
-
             foreach (DataRow dr in this.dtPostavkaVnos.Rows)
             {
                 // Column index 2 is read and written while the sum uses "material_kolicina", so
@@ -396,8 +393,7 @@ namespace Recepture
                 // about 1000. For example, 200 and 300 (sum 500) become 400 and 600.
                 double value = Convert.ToDouble(dr[2].ToString()) * 1000;
                 value = value / sumMatKolicina;
-                string dbNewKolicina = Math.Round(value, 2).ToString();
-                dr[2] = dbNewKolicina;
+                dr[2] = Math.Round(value, 2).ToString();
             }
 
             this.loadDataGridViewPostavka();

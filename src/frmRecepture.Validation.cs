@@ -52,9 +52,9 @@ namespace Recepture
                 // The quantity column is read as text and converted with the current culture, so
                 // the decimal separator in kolicina must match the machine's culture.
                 double skupnaKolicina = dtDelovniNalogMaterialEditAdd.AsEnumerable()
-                    .Select(X => new
+                    .Select(row => new
                     {
-                        kolicina = Convert.ToDouble(X.Field<String>("kolicina"))
+                        kolicina = Convert.ToDouble(row.Field<String>("kolicina"))
                     }).Sum(e => e.kolicina);
 
                 // Shares are percentages of the summed quantity. With rows 700 (80.), 200 (90.)
@@ -173,11 +173,11 @@ namespace Recepture
 
                 }
             }
-            catch (Exception X)
+            catch (Exception ex)
             {
                 // Any failure during the customer search is shown with its full text, and the
                 // search box keeps whatever it held.
-                MessageBox.Show(X.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {

@@ -1060,7 +1060,7 @@ namespace Recepture
 
             if (ConfigurationManager.AppSettings["UserFocusOpombaDN"] != null)
             {
-                if (userName != ConfigurationManager.AppSettings["UserFocusOpombaDN"].ToString())
+                if (userName != ConfigurationManager.AppSettings["UserFocusOpombaDN"])
                 tbDelovniNalogRecepturaKoda.Focus();
                 else tbDelovniNalogOpomba.Focus();
             }

@@ -158,7 +158,7 @@ namespace Recepture
                     {
                         if (countKodaRecepture != 0)
                         {
-                            // Loads by delovniNalogReceptiraId, which the count lookup at 137 has
+                            // Loads by delovniNalogReceptiraId, which the count lookup above has
                             // just set for the single match.
                             loadDelovniNalogReceptura(delovniNalogReceptiraId);
                         }
@@ -430,7 +430,7 @@ namespace Recepture
         private void tbDelovniNalogPastaProcent_TextChanged(object sender, EventArgs e)
         {
             // The pasta and converter 1 percentage handlers write into each other's boxes. This
-            // guard lets only the box the user is typing in recalculate, so the write at 411 does
+            // guard lets only the box the user is typing in recalculate, so the write below does
             // not start the other handler.
             if (this.ActiveControl == this.tbDelovniNalogPastaProcent)
             {
@@ -483,12 +483,12 @@ namespace Recepture
 
 
                     // This stored share is the upper bound and the starting point for converter 2
-                    // at 643, 659 and 682.
+                    // in tbDelovniNalogKonverterDvaProcent_TextChanged.
                     this.delovniNalogKonverter1Procent = Convert.ToDouble(tbDelovniNalogKonverterEnaProcent.Text);
                     rbGrami.Checked = true;
 
                     // Converter 2 inputs are enabled only once a converter 1 share exists.
-                    // Clearing the converter 1 code disables them again at 379.
+                    // Clearing the converter 1 code disables them again in its TextChanged handler.
                     tbDelovniNalogKonverterDva.Enabled = true;
                     btnOdstraniKonverterDva.Enabled = true;
                     tbDelovniNalogNazivKonverterjaDva.Enabled = true;

@@ -159,17 +159,17 @@ namespace Recepture
             // amount gives a negative value, which is written as is.
             delovniNalogRazlikaKonverter1 = koncnaKolicina - sum;
 
-            int aa1 = dtDelovniNalogMaterialEditAdd.Select("koda LIKE '40.%'").Length;
+            int indeksKonverter1 = dtDelovniNalogMaterialEditAdd.Select("koda LIKE '40.%'").Length;
 
             // The converter row is addressed by position: its index equals the number of rows
             // whose koda starts with "40.". Those rows must therefore come first in the table,
             // with converter one directly after them. Example: three "40." rows at indexes 0 to 2
             // put the difference into row 3.
-            dtDelovniNalogMaterialEditAdd.Rows[aa1]["kolicina"] = delovniNalogRazlikaKonverter1.ToString();
+            dtDelovniNalogMaterialEditAdd.Rows[indeksKonverter1]["kolicina"] = delovniNalogRazlikaKonverter1.ToString();
             // The whole-number columns take the percentages rounded, so "67,5" is kept as 68. An
             // empty percent text box throws, and nothing here catches it.
-            dtDelovniNalogMaterialEditAdd.Rows[aa1]["pastaProcent"] = Convert.ToInt32(Convert.ToDouble(tbDelovniNalogPastaProcent.Text));
-            dtDelovniNalogMaterialEditAdd.Rows[aa1]["konverterProcent"] = Convert.ToInt32(Convert.ToDouble(tbDelovniNalogKonverterEnaProcent.Text));
+            dtDelovniNalogMaterialEditAdd.Rows[indeksKonverter1]["pastaProcent"] = Convert.ToInt32(Convert.ToDouble(tbDelovniNalogPastaProcent.Text));
+            dtDelovniNalogMaterialEditAdd.Rows[indeksKonverter1]["konverterProcent"] = Convert.ToInt32(Convert.ToDouble(tbDelovniNalogKonverterEnaProcent.Text));
         }
 
         /// <summary>
@@ -197,9 +197,9 @@ namespace Recepture
             // delovniNalogRazlikaKonverter1.
             delovniNalogRazlikaKonverter1 = koncnaKolicina - sum;
 
-            int aa1 = dtDelovniNalogMaterialEditAdd.Select("koda LIKE '40.%'").Length;
+            int indeksKonverter1 = dtDelovniNalogMaterialEditAdd.Select("koda LIKE '40.%'").Length;
 
-            dtDelovniNalogMaterialEditAdd.Rows[aa1]["kolicina"] = delovniNalogRazlikaKonverter1.ToString();
+            dtDelovniNalogMaterialEditAdd.Rows[indeksKonverter1]["kolicina"] = delovniNalogRazlikaKonverter1.ToString();
         }
 
         /// <summary>
@@ -224,9 +224,9 @@ namespace Recepture
 
             // The first two "90." rows in Select order receive the split. Fewer than two such rows
             // throws IndexOutOfRangeException.
-            DataRow[] r2 = dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'");
-            r2[0]["kolicina"] = Math.Round(k, 3).ToString();
-            r2[1]["kolicina"] = Math.Round(ostalo, 3).ToString();
+            DataRow[] rowsKonverter = dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'");
+            rowsKonverter[0]["kolicina"] = Math.Round(k, 3).ToString();
+            rowsKonverter[1]["kolicina"] = Math.Round(ostalo, 3).ToString();
 
             // The last two snapshot entries get the split, so a later reset from the snapshot
             // keeps it. This holds only while the two converter rows are the last rows of the
@@ -388,12 +388,12 @@ namespace Recepture
                     valueEvery.Add(kliloToLit);
                 }
 
-                double calculatePricePerLiter = valueEvery.Sum();
+                double valueSumPoMaterialu = valueEvery.Sum();
                 // Both totals are divided by 1000 and rounded to two decimals through a
                 // format-and-parse round trip in the current culture. Example: a volume sum of
                 // 2,500,000 gives kolicinaL 2500, and a mass sum of 2500 gives kolicinaKG 2.5. The
                 // receptura table must already hold a row, as fillDelovniNalogReceptura adds.
-                dtDelovniNalogRecepturaEditAdd[0]["kolicinaL"] = Convert.ToDouble(String.Format("{0:#,##0.00}", Convert.ToDouble((calculatePricePerLiter / 1000).ToString())));
+                dtDelovniNalogRecepturaEditAdd[0]["kolicinaL"] = Convert.ToDouble(String.Format("{0:#,##0.00}", Convert.ToDouble((valueSumPoMaterialu / 1000).ToString())));
                 dtDelovniNalogRecepturaEditAdd[0]["kolicinaKG"] = Convert.ToDouble(String.Format("{0:#,##0.00}", Convert.ToDouble((sumValue / 1000).ToString())));
             }
         }

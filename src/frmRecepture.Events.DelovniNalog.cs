@@ -322,8 +322,6 @@ namespace Recepture
 
             List<double> valueEvery = new List<double>();
 
-            List<double> list = new List<double>();
-
             foreach (DataSet.Administration.DsDelovniNalogMaterialEditAdd.DELOVNINALOGMATERIALRow r in dtDelovniNalogMaterialEditAdd)
             {
                 //Selecting object parameters
@@ -371,8 +369,6 @@ namespace Recepture
             double sumValue = listDelovniNalogPostavkaGramToLiter.Sum(x => Convert.ToDouble(x));
             
             List<double> valueEvery = new List<double>();
-
-            List<double> list = new List<double>();
 
             if (dtDelovniNalogMaterialEditAdd != null)
             {

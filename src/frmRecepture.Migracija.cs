@@ -63,7 +63,7 @@ namespace Recepture
                         dtRecepture.AddRECEPTURARow(drRecepture);
 
                         dtPostavka = new DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSDataTable();
-                        foreach (DataRow row in dtPostavkaVnos.Select("id_receptura like '" + idReceptureError.ToString() + "'"))
+                        foreach (DataRow row in dtPostavkaVnos.Select("id_receptura like '" + idReceptureError + "'"))
                         {
                             DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSRow drPostavka = dtPostavka.NewPOSTAVKAVNOSRow();
                             drPostavka.material_koda = row[1].ToString();
@@ -97,7 +97,7 @@ namespace Recepture
                         drRecepture.zunanjiUporabniki = drRecepturaVnos["zunanjiUporabniki"].ToString() != string.Empty ? Convert.ToBoolean(drRecepturaVnos["zunanjiUporabniki"].ToString()) : true;
 
                         dtPostavka = new DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSDataTable();
-                        foreach (DataRow row in dtPostavkaVnos.Select("id_receptura like '" + idReceptureError.ToString() + "'"))
+                        foreach (DataRow row in dtPostavkaVnos.Select("id_receptura like '" + idReceptureError + "'"))
                         {
                             DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSRow drPostavka = dtPostavka.NewPOSTAVKAVNOSRow();
                             drPostavka.material_koda = row[1].ToString();
@@ -196,7 +196,7 @@ namespace Recepture
                 Recepture.BusinessLayer.AdministrationUpdateStranka.UpdateDataStrankaBL updateStranka = new Recepture.BusinessLayer.AdministrationUpdateStranka.UpdateDataStrankaBL();
 
                 dtMaterial = xml.getMaterialDataUpdate();
-                System.Linq.Enumerable.ToList<DataRow>(dtMaterial.Select()).ForEach(r => r["nabavnaCena"] = 0);
+                dtMaterial.Select().ToList().ForEach(r => r["nabavnaCena"] = 0);
 
                 dtMaterialOnecoat = xml.getMaterialKlasicniOnecoatDataUpdate();
                 dtMaterialONanos = xml.getMaterialOrodjeNanosDataUpdate();
@@ -246,7 +246,7 @@ namespace Recepture
 
             if (openFD.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string tempFilePath = openFD.FileName.ToString();
+                string tempFilePath = openFD.FileName;
                 string sqlQuery = File.ReadAllText(tempFilePath);
 
                 try

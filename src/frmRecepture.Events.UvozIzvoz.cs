@@ -603,13 +603,12 @@ namespace Recepture
             {
                 DataTable dt = new DataTable();
 
-                string inputString = dataFile;
                 // The match runs on the file name, so the first '_' followed by capitals in it
                 // decides the name. For "...\BazaPodatkov_RECEPTURA.csv" this gives "RECEPTURA".
                 // With no match the name is empty.
                 string regexPattern = "[_]\\s*([A-Z]{1,})";
 
-                Match m = Regex.Match(Path.GetFileName(inputString), regexPattern);
+                Match m = Regex.Match(Path.GetFileName(dataFile), regexPattern);
                 string extractedString = m.ToString().Replace("_", "");
 
                 dt.TableName = extractedString;

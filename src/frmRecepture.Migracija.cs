@@ -29,7 +29,7 @@ namespace Recepture
             string idReceptureError = string.Empty;
             int uspesnoMigriraneNoveRecepture = 0;
             int uspesnoMigriraneAzuriraneRecepture = 0;
-            int nadzor = 0;
+            int posodobljeneRecepture = 0;
             int vseRecepture = dtRecepturaVnos.Rows.Count;
 
             try
@@ -107,21 +107,21 @@ namespace Recepture
 
 
                         Global.receptureBL.updateRecepturaData(dtRecepture, dtPostavka, ReceptureType.Sprememba_in_dodajanje);
-                        nadzor++;
+                        posodobljeneRecepture++;
                         uspesnoMigriraneAzuriraneRecepture++;
                     }
                 }
-                int r = uspesnoMigriraneAzuriraneRecepture * 100 / vseRecepture;
-                int[] ints = new int[5];
+                int procent = uspesnoMigriraneAzuriraneRecepture * 100 / vseRecepture;
+                int[] napredek = new int[5];
 
                 for (int i = 0; i < 5; i++)
                 {
-                    ints[0] = nadzor;
-                    ints[1] = uspesnoMigriraneNoveRecepture;
-                    ints[2] = uspesnoMigriraneAzuriraneRecepture;
-                    ints[3] = vseRecepture;
-                    ints[4] = r;
-                    bwUploadDB.ReportProgress(i, ints);
+                    napredek[0] = posodobljeneRecepture;
+                    napredek[1] = uspesnoMigriraneNoveRecepture;
+                    napredek[2] = uspesnoMigriraneAzuriraneRecepture;
+                    napredek[3] = vseRecepture;
+                    napredek[4] = procent;
+                    bwUploadDB.ReportProgress(i, napredek);
                 }
             }
 

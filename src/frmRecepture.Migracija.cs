@@ -175,7 +175,7 @@ namespace Recepture
             recepturaType = ReceptureType.Pridobi_novo_bazo;
             try
             {
-                Recepture.BusinessLayer.AdministrationUpdate.ReceptureBLUpdate xml = new Recepture.BusinessLayer.AdministrationUpdate.ReceptureBLUpdate();
+                Recepture.BusinessLayer.AdministrationUpdate.ReceptureBLUpdate updateBL = new Recepture.BusinessLayer.AdministrationUpdate.ReceptureBLUpdate();
 
                 Recepture.DataSet.AdministrationUpdate.DsPostavkaUpdate.POSTAVKADataTable dtPostavka = new Recepture.DataSet.AdministrationUpdate.DsPostavkaUpdate.POSTAVKADataTable();
                 Recepture.DataSet.AdministrationUpdate.DsRecepturaUpdate.RECEPTURADataTable dtReceptura = new Recepture.DataSet.AdministrationUpdate.DsRecepturaUpdate.RECEPTURADataTable();
@@ -190,28 +190,28 @@ namespace Recepture
                 Recepture.DataSet.AdministrationUpdate.DsMaterialUVObstojnostMNUpdate.MATERIALUVOBSTOJNOSTMNDataTable dtMaterialUVObstojnostMN = new Recepture.DataSet.AdministrationUpdate.DsMaterialUVObstojnostMNUpdate.MATERIALUVOBSTOJNOSTMNDataTable();
 
 
-                dtPostavka = xml.getPostavkaDataUpdate();
-                dtReceptura = xml.getRecepturaDataUpdate();
+                dtPostavka = updateBL.getPostavkaDataUpdate();
+                dtReceptura = updateBL.getRecepturaDataUpdate();
 
                 Recepture.BusinessLayer.AdministrationUpdateStranka.UpdateDataStrankaBL updateStranka = new Recepture.BusinessLayer.AdministrationUpdateStranka.UpdateDataStrankaBL();
 
-                dtMaterial = xml.getMaterialDataUpdate();
+                dtMaterial = updateBL.getMaterialDataUpdate();
                 dtMaterial.Select().ToList().ForEach(r => r["nabavnaCena"] = 0);
 
-                dtMaterialOnecoat = xml.getMaterialKlasicniOnecoatDataUpdate();
-                dtMaterialONanos = xml.getMaterialOrodjeNanosDataUpdate();
-                dtMaterialONMN = xml.getMaterialOrodjeNanosMNDataUpdate();
-                dtMaterialSistem = xml.getMaterialSistemDataUpdate();
-                dtMaterialTipPodlage = xml.getMaterialTipPodlageDataUpdate();
-                dtMaterialTPMN = xml.getMaterialTipPodlageMNDataUpdate();
-                dtMaterialUVObstojnost = xml.getMaterialUVObstojnostDataUpdate();
-                dtMaterialUVObstojnostMN = xml.getMaterialUVObstojnostMNDataUpdate();
+                dtMaterialOnecoat = updateBL.getMaterialKlasicniOnecoatDataUpdate();
+                dtMaterialONanos = updateBL.getMaterialOrodjeNanosDataUpdate();
+                dtMaterialONMN = updateBL.getMaterialOrodjeNanosMNDataUpdate();
+                dtMaterialSistem = updateBL.getMaterialSistemDataUpdate();
+                dtMaterialTipPodlage = updateBL.getMaterialTipPodlageDataUpdate();
+                dtMaterialTPMN = updateBL.getMaterialTipPodlageMNDataUpdate();
+                dtMaterialUVObstojnost = updateBL.getMaterialUVObstojnostDataUpdate();
+                dtMaterialUVObstojnostMN = updateBL.getMaterialUVObstojnostMNDataUpdate();
 
                 Recepture.Core.Utility.GenerateSQL gen = new GenerateSQL();
 
-                string xmlResult = gen.izvoziVSQLScrypt(dtPostavka, dtReceptura, dtMaterial, dtMaterialOnecoat, dtMaterialONanos, dtMaterialONMN, dtMaterialSistem, dtMaterialTipPodlage, dtMaterialTPMN, dtMaterialUVObstojnost, dtMaterialUVObstojnostMN);
+                string sqlScript = gen.izvoziVSQLScrypt(dtPostavka, dtReceptura, dtMaterial, dtMaterialOnecoat, dtMaterialONanos, dtMaterialONMN, dtMaterialSistem, dtMaterialTipPodlage, dtMaterialTPMN, dtMaterialUVObstojnost, dtMaterialUVObstojnostMN);
 
-                string encryptString = EncryptDecryptString.Encrypt(xmlResult, "ENCRYPTION_KEY_PLACEHOLDER");
+                string encryptString = EncryptDecryptString.Encrypt(sqlScript, "ENCRYPTION_KEY_PLACEHOLDER");
 
                 System.Windows.Forms.SaveFileDialog saveFD = new System.Windows.Forms.SaveFileDialog();
                 saveFD.Filter = "SQL files (*.sql)|*.sql|All files (*.*)|*.*";

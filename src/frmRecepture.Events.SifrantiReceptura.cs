@@ -496,14 +496,14 @@ namespace Recepture
                 // so the two handlers never feed each other.
                 if (this.ActiveControl == tbMaterialPastaProcent)
                 {
-                    int a;
-                    if (Int32.TryParse(tbMaterialPastaProcent.Text, out a))
+                    int pastaProcent;
+                    if (Int32.TryParse(tbMaterialPastaProcent.Text, out pastaProcent))
                     {
-                        tbMaterialKonverterProcent.Text = (100 - a).ToString();
+                        tbMaterialKonverterProcent.Text = (100 - pastaProcent).ToString();
                         // Above 100 the pair is clamped to 99/1. For example, 120 first writes -20
                         // into the converter box and is then replaced here. Text that is not a
                         // whole number leaves the converter box as it is.
-                        if (a > 100)
+                        if (pastaProcent > 100)
                         {
                             tbMaterialKonverterProcent.Text = "1";
                             tbMaterialPastaProcent.Text = "99";
@@ -528,11 +528,11 @@ namespace Recepture
             {
                 if (this.ActiveControl == tbMaterialKonverterProcent)
                 {
-                    int a;
-                    if (Int32.TryParse(tbMaterialKonverterProcent.Text, out a))
+                    int konverterProcent;
+                    if (Int32.TryParse(tbMaterialKonverterProcent.Text, out konverterProcent))
                     {
-                        tbMaterialPastaProcent.Text = (100 - a).ToString();
-                        if (a > 100)
+                        tbMaterialPastaProcent.Text = (100 - konverterProcent).ToString();
+                        if (konverterProcent > 100)
                         {
                             tbMaterialKonverterProcent.Text = "99";
                             tbMaterialPastaProcent.Text = "1";

@@ -822,7 +822,7 @@ namespace Recepture
                 dtPostavka = Global.receptureBL.getPostavkaByIDReceptura(id);
                 // The total is summed from the raw item rows before they are joined with material
                 // data.
-                this.postavkaCount(dtPostavka);
+                this.sumPostavkaKolicina(dtPostavka);
                 dtPostavkaVnos = Global.receptureBL.getMaterialPostavkaData(dtPostavka);
                 this.loadDataGridViewPostavka();
             }
@@ -835,7 +835,7 @@ namespace Recepture
 
             }
         }
-        private void postavkaCount(DsPostavka.POSTAVKADataTable dtpostavka)
+        private void sumPostavkaKolicina(DsPostavka.POSTAVKADataTable dtpostavka)
         {
             // Sums kolicina over every row without rounding, unlike the other total updates, which
             // round to 2 decimals. For example, 250.5 + 749.5 shows 1000. An empty table shows 0.

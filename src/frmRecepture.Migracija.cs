@@ -29,7 +29,7 @@ namespace Recepture
             string idReceptureError = string.Empty;
             int uspesnoMigriraneNoveRecepture = 0;
             int uspesnoMigriraneAzuriraneRecepture = 0;
-            int nadzor = 0;
+            int posodobljeneRecepture = 0;
             int vseRecepture = dtRecepturaVnos.Rows.Count;
 
             try
@@ -63,7 +63,7 @@ namespace Recepture
                         dtRecepture.AddRECEPTURARow(drRecepture);
 
                         dtPostavka = new DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSDataTable();
-                        foreach (DataRow row in dtPostavkaVnos.Select("id_receptura like '" + idReceptureError.ToString() + "'"))
+                        foreach (DataRow row in dtPostavkaVnos.Select("id_receptura like '" + idReceptureError + "'"))
                         {
                             DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSRow drPostavka = dtPostavka.NewPOSTAVKAVNOSRow();
                             drPostavka.material_koda = row[1].ToString();
@@ -97,7 +97,7 @@ namespace Recepture
                         drRecepture.zunanjiUporabniki = drRecepturaVnos["zunanjiUporabniki"].ToString() != string.Empty ? Convert.ToBoolean(drRecepturaVnos["zunanjiUporabniki"].ToString()) : true;
 
                         dtPostavka = new DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSDataTable();
-                        foreach (DataRow row in dtPostavkaVnos.Select("id_receptura like '" + idReceptureError.ToString() + "'"))
+                        foreach (DataRow row in dtPostavkaVnos.Select("id_receptura like '" + idReceptureError + "'"))
                         {
                             DataSet.Administration.DsPostavkaVnos.POSTAVKAVNOSRow drPostavka = dtPostavka.NewPOSTAVKAVNOSRow();
                             drPostavka.material_koda = row[1].ToString();
@@ -107,21 +107,21 @@ namespace Recepture
 
 
                         Global.receptureBL.updateRecepturaData(dtRecepture, dtPostavka, ReceptureType.Sprememba_in_dodajanje);
-                        nadzor++;
+                        posodobljeneRecepture++;
                         uspesnoMigriraneAzuriraneRecepture++;
                     }
                 }
-                int r = uspesnoMigriraneAzuriraneRecepture * 100 / vseRecepture;
-                int[] ints = new int[5];
+                int procent = uspesnoMigriraneAzuriraneRecepture * 100 / vseRecepture;
+                int[] napredek = new int[5];
 
                 for (int i = 0; i < 5; i++)
                 {
-                    ints[0] = nadzor;
-                    ints[1] = uspesnoMigriraneNoveRecepture;
-                    ints[2] = uspesnoMigriraneAzuriraneRecepture;
-                    ints[3] = vseRecepture;
-                    ints[4] = r;
-                    bwUploadDB.ReportProgress(i, ints);
+                    napredek[0] = posodobljeneRecepture;
+                    napredek[1] = uspesnoMigriraneNoveRecepture;
+                    napredek[2] = uspesnoMigriraneAzuriraneRecepture;
+                    napredek[3] = vseRecepture;
+                    napredek[4] = procent;
+                    bwUploadDB.ReportProgress(i, napredek);
                 }
             }
 
@@ -175,7 +175,7 @@ namespace Recepture
             recepturaType = ReceptureType.Pridobi_novo_bazo;
             try
             {
-                Recepture.BusinessLayer.AdministrationUpdate.ReceptureBLUpdate xml = new Recepture.BusinessLayer.AdministrationUpdate.ReceptureBLUpdate();
+                Recepture.BusinessLayer.AdministrationUpdate.ReceptureBLUpdate updateBL = new Recepture.BusinessLayer.AdministrationUpdate.ReceptureBLUpdate();
 
                 Recepture.DataSet.AdministrationUpdate.DsPostavkaUpdate.POSTAVKADataTable dtPostavka = new Recepture.DataSet.AdministrationUpdate.DsPostavkaUpdate.POSTAVKADataTable();
                 Recepture.DataSet.AdministrationUpdate.DsRecepturaUpdate.RECEPTURADataTable dtReceptura = new Recepture.DataSet.AdministrationUpdate.DsRecepturaUpdate.RECEPTURADataTable();
@@ -190,28 +190,28 @@ namespace Recepture
                 Recepture.DataSet.AdministrationUpdate.DsMaterialUVObstojnostMNUpdate.MATERIALUVOBSTOJNOSTMNDataTable dtMaterialUVObstojnostMN = new Recepture.DataSet.AdministrationUpdate.DsMaterialUVObstojnostMNUpdate.MATERIALUVOBSTOJNOSTMNDataTable();
 
 
-                dtPostavka = xml.getPostavkaDataUpdate();
-                dtReceptura = xml.getRecepturaDataUpdate();
+                dtPostavka = updateBL.getPostavkaDataUpdate();
+                dtReceptura = updateBL.getRecepturaDataUpdate();
 
                 Recepture.BusinessLayer.AdministrationUpdateStranka.UpdateDataStrankaBL updateStranka = new Recepture.BusinessLayer.AdministrationUpdateStranka.UpdateDataStrankaBL();
 
-                dtMaterial = xml.getMaterialDataUpdate();
-                System.Linq.Enumerable.ToList<DataRow>(dtMaterial.Select()).ForEach(r => r["nabavnaCena"] = 0);
+                dtMaterial = updateBL.getMaterialDataUpdate();
+                dtMaterial.Select().ToList().ForEach(r => r["nabavnaCena"] = 0);
 
-                dtMaterialOnecoat = xml.getMaterialKlasicniOnecoatDataUpdate();
-                dtMaterialONanos = xml.getMaterialOrodjeNanosDataUpdate();
-                dtMaterialONMN = xml.getMaterialOrodjeNanosMNDataUpdate();
-                dtMaterialSistem = xml.getMaterialSistemDataUpdate();
-                dtMaterialTipPodlage = xml.getMaterialTipPodlageDataUpdate();
-                dtMaterialTPMN = xml.getMaterialTipPodlageMNDataUpdate();
-                dtMaterialUVObstojnost = xml.getMaterialUVObstojnostDataUpdate();
-                dtMaterialUVObstojnostMN = xml.getMaterialUVObstojnostMNDataUpdate();
+                dtMaterialOnecoat = updateBL.getMaterialKlasicniOnecoatDataUpdate();
+                dtMaterialONanos = updateBL.getMaterialOrodjeNanosDataUpdate();
+                dtMaterialONMN = updateBL.getMaterialOrodjeNanosMNDataUpdate();
+                dtMaterialSistem = updateBL.getMaterialSistemDataUpdate();
+                dtMaterialTipPodlage = updateBL.getMaterialTipPodlageDataUpdate();
+                dtMaterialTPMN = updateBL.getMaterialTipPodlageMNDataUpdate();
+                dtMaterialUVObstojnost = updateBL.getMaterialUVObstojnostDataUpdate();
+                dtMaterialUVObstojnostMN = updateBL.getMaterialUVObstojnostMNDataUpdate();
 
                 Recepture.Core.Utility.GenerateSQL gen = new GenerateSQL();
 
-                string xmlResult = gen.izvoziVSQLScrypt(dtPostavka, dtReceptura, dtMaterial, dtMaterialOnecoat, dtMaterialONanos, dtMaterialONMN, dtMaterialSistem, dtMaterialTipPodlage, dtMaterialTPMN, dtMaterialUVObstojnost, dtMaterialUVObstojnostMN);
+                string sqlScript = gen.izvoziVSQLScrypt(dtPostavka, dtReceptura, dtMaterial, dtMaterialOnecoat, dtMaterialONanos, dtMaterialONMN, dtMaterialSistem, dtMaterialTipPodlage, dtMaterialTPMN, dtMaterialUVObstojnost, dtMaterialUVObstojnostMN);
 
-                string encryptString = EncryptDecryptString.Encrypt(xmlResult, "ENCRYPTION_KEY_PLACEHOLDER");
+                string encryptString = EncryptDecryptString.Encrypt(sqlScript, "ENCRYPTION_KEY_PLACEHOLDER");
 
                 System.Windows.Forms.SaveFileDialog saveFD = new System.Windows.Forms.SaveFileDialog();
                 saveFD.Filter = "SQL files (*.sql)|*.sql|All files (*.*)|*.*";
@@ -246,7 +246,7 @@ namespace Recepture
 
             if (openFD.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string tempFilePath = openFD.FileName.ToString();
+                string tempFilePath = openFD.FileName;
                 string sqlQuery = File.ReadAllText(tempFilePath);
 
                 try

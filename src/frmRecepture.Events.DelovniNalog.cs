@@ -143,7 +143,7 @@ namespace Recepture
             /*
              *  Kalkulacija: Koncna kolicina - Sum of all kolicina
              */
-            double koncnaKolicina = tbKolicinaOznacenaZZvezdico;
+            double koncnaKolicina = kolicinaOznacenaZZvezdico;
 
             double sum = 0;
             foreach (DataSet.Administration.DsDelovniNalogMaterialEditAdd.DELOVNINALOGMATERIALRow r in dtDelovniNalogMaterialEditAdd.Select("koda LIKE '40.%'"))
@@ -182,7 +182,7 @@ namespace Recepture
             /*
              *  Kalkulacija: Koncna kolicina - Sum of all kolicina.
              */
-            double koncnaKolicina = tbKolicinaOznacenaZZvezdico;
+            double koncnaKolicina = kolicinaOznacenaZZvezdico;
 
             double sum = 0;
             foreach (DataSet.Administration.DsDelovniNalogMaterialEditAdd.DELOVNINALOGMATERIALRow r in dtDelovniNalogMaterialEditAdd.Select("koda LIKE '40.%'"))

@@ -478,7 +478,7 @@ namespace Recepture
                     fillDelovniNalogKolicinaChange();
                     fillDelovniNalogPostavkaKoncnaKolicina();
                     sestevanjeKolicinePostavk();
-                    this.delovniNalogIzracunajKoncnoKolicino(tbKolicinaOznacenaZZvezdico);
+                    this.delovniNalogIzracunajKoncnoKolicino(kolicinaOznacenaZZvezdico);
                     loadDataGridViewDelovniNalogKonverter();
 
 
@@ -538,7 +538,7 @@ namespace Recepture
                     fillDelovniNalogKolicinaChange();
                     fillDelovniNalogPostavkaKoncnaKolicina();
                     sestevanjeKolicinePostavk();
-                    this.delovniNalogIzracunajKoncnoKolicino(tbKolicinaOznacenaZZvezdico);
+                    this.delovniNalogIzracunajKoncnoKolicino(kolicinaOznacenaZZvezdico);
                     loadDataGridViewDelovniNalogKonverter();
 
 
@@ -911,34 +911,34 @@ namespace Recepture
 
                     if (string.IsNullOrEmpty(tbDelovniNalogVnesiKolicino.Text))
                     {
-                        tbKolicinaOznacenaZZvezdico = 0;
+                        kolicinaOznacenaZZvezdico = 0;
                     }
                     else
                     {
                         // Scaled by 1000, e.g. 2,5 becomes 2500.
-                        tbKolicinaOznacenaZZvezdico = Convert.ToDouble(tbDelovniNalogVnesiKolicino.Text) * 1000;
+                        kolicinaOznacenaZZvezdico = Convert.ToDouble(tbDelovniNalogVnesiKolicino.Text) * 1000;
                     }
 
                     if (rbGrami.Checked)
                     {
                         reloadDelovniNalogKoncnaKolicina();
-                        delovniNalogIzracunajKolicino(tbKolicinaOznacenaZZvezdico);
+                        delovniNalogIzracunajKolicino(kolicinaOznacenaZZvezdico);
                         sestevanjeKolicinePostavk();
                     }
                     else if (rbLitri.Checked)
                     {
                         if (string.IsNullOrEmpty(tbDelovniNalogVnesiKolicino.Text))
                         {
-                            tbKolicinaOznacenaZZvezdico = 0;
+                            kolicinaOznacenaZZvezdico = 0;
                         }
                         else
                         {
-                            tbKolicinaOznacenaZZvezdico = Convert.ToDouble(tbDelovniNalogVnesiKolicino.Text) * 1000;
+                            kolicinaOznacenaZZvezdico = Convert.ToDouble(tbDelovniNalogVnesiKolicino.Text) * 1000;
                         }
 
                         fillDelovniNalogPostavkaLiterToGram();
                         reloadDelovniNalogKoncnaKolicina();
-                        delovniNalogIzracunajKolicino(tbKolicinaOznacenaZZvezdico);
+                        delovniNalogIzracunajKolicino(kolicinaOznacenaZZvezdico);
                         sestevanjeKolicinePostavk();
                     }
 

@@ -395,7 +395,7 @@ namespace Recepture
             fillDelovniNalogPostavkaKoncnaKolicina();
             sestevanjeKolicinePostavk();
 
-            delovniNalogIzracunajKoncnoKolicino(tbKolicinaOznacenaZZvezdico);
+            delovniNalogIzracunajKoncnoKolicino(kolicinaOznacenaZZvezdico);
             loadDataGridViewDelovniNalogKonverter();
 
             tbDelovniNalogKonverterEnaProcent.Enabled = true;

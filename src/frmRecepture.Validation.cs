@@ -886,7 +886,7 @@ namespace Recepture
             // passes on the quantity field after a clear.
             tbDelovniNalogVnesiKolicino.Text = "1";
             // Keeps the starred quantity in step with the reset quantity: 1 × 1000 = 1000.
-            tbKolicinaOznacenaZZvezdico = Convert.ToDouble(tbDelovniNalogVnesiKolicino.Text) * 1000;
+            kolicinaOznacenaZZvezdico = Convert.ToDouble(tbDelovniNalogVnesiKolicino.Text) * 1000;
             rbGrami.Checked = true;
 
             if (dtDelovniNalogPostavkaKonverterVnos != null)

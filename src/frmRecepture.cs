@@ -55,7 +55,7 @@ namespace Recepture
         public double delovniNalogKonverter1Procent = 0;
         public double delovniNalogRazlikaKonverter1 = 0;
         private double delovniNalogVnesiKolicino = 0;
-        private double tbKolicinaOznacenaZZvezdico = 1000;
+        private double kolicinaOznacenaZZvezdico = 1000;
         private double procentKonverter1 = 0;
         private double procentKonverter2 = 0;
         private int delovniNalogReceptureID = 0;

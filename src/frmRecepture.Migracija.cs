@@ -22,8 +22,8 @@ namespace Recepture
         {
             DsRecepturaEditAdd.RECEPTURADataTable dtRecepture = null;
             DsPostavkaVnos.POSTAVKAVNOSDataTable dtPostavka = null;
-            DsReceptura.RECEPTURADataTable dtRecepturaDelovniNalogBelore = new DataSet.Administration.DsReceptura.RECEPTURADataTable();
-            dtRecepturaDelovniNalogBelore = Global.receptureBL.getRecepturaData("");
+            DsReceptura.RECEPTURADataTable dtRecepturaVBazi = new DataSet.Administration.DsReceptura.RECEPTURADataTable();
+            dtRecepturaVBazi = Global.receptureBL.getRecepturaData("");
 
             string kodaReceptureError = string.Empty;
             string idReceptureError = string.Empty;
@@ -41,7 +41,7 @@ namespace Recepture
             {
                 kodaReceptureError = string.Empty;
                 idReceptureError = string.Empty;
-                bool recepturaObstaja = dtRecepturaDelovniNalogBelore.Any(t => t.koda_recepture == drRecepturaVnos["koda_recepture"].ToString());
+                bool recepturaObstaja = dtRecepturaVBazi.Any(t => t.koda_recepture == drRecepturaVnos["koda_recepture"].ToString());
 
                 if (!recepturaObstaja && drRecepturaVnos["koda_recepture"].ToString() != string.Empty && drRecepturaVnos["koda_recepture"].ToString() != "0")
                 {
@@ -135,17 +135,17 @@ namespace Recepture
                 bool foundAll = true;
                 bool napacna = false;
                 string napaceRecepture = null;
-                if (dtRecepturaDelovniNalogBelore != null)
+                if (dtRecepturaVBazi != null)
                 {
-                    dtRecepturaDelovniNalogBelore.Dispose();
-                    dtRecepturaDelovniNalogBelore = null;
+                    dtRecepturaVBazi.Dispose();
+                    dtRecepturaVBazi = null;
                 }
-                dtRecepturaDelovniNalogBelore = new DsReceptura.RECEPTURADataTable();
-                dtRecepturaDelovniNalogBelore = Global.receptureBL.getRecepturaData("");
+                dtRecepturaVBazi = new DsReceptura.RECEPTURADataTable();
+                dtRecepturaVBazi = Global.receptureBL.getRecepturaData("");
 
                 foreach (DataRow rw in dtRecepturaVnos.Rows)
                 {
-                    foundAll = dtRecepturaDelovniNalogBelore.Any(t => t.koda_recepture == rw["koda_recepture"].ToString());
+                    foundAll = dtRecepturaVBazi.Any(t => t.koda_recepture == rw["koda_recepture"].ToString());
                     if (!foundAll)
                     {
                         napaceRecepture = napaceRecepture + rw["koda_recepture"].ToString() + ", ";

@@ -107,7 +107,7 @@ namespace Recepture
                 else if (rbKlasicniOnecoatUredi.Checked)
                 {
                     // Edit mode reuses the table filled by a grid double-click. That table is
-                    // disposed after every save, so each edit needs a fresh double-click.
+                    // disposed after every successful save, so each edit needs a fresh double-click.
                     row = dtMaterialKlasicniOnecoatEditAdd[0];
                    
                 }
@@ -135,13 +135,6 @@ namespace Recepture
                 if (row != null)
                 {
                     row = null;
-                }
-
-                // This runs after both success and failure, so no edit state carries over to the
-                // next save.
-                if (dtMaterialKlasicniOnecoatEditAdd != null)
-                {
-                    dtMaterialKlasicniOnecoatEditAdd.Dispose(); dtMaterialKlasicniOnecoatEditAdd = null;
                 }
             }
             return true;

@@ -133,13 +133,6 @@ namespace Recepture
                 {
                     row = null;
                 }
-                // The edit table is always discarded, even when the save fails. A further edit
-                // needs another double-click.
-                if (dtMaterialOrodjeNanosEditAdd != null)
-                {
-                    dtMaterialOrodjeNanosEditAdd.Dispose();
-                    dtMaterialOrodjeNanosEditAdd = null;
-                }
             }
             return true;
         }

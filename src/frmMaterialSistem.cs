@@ -122,8 +122,8 @@ namespace Recepture
                 }
                 else if (rbSistemUredi.Checked)
                 {
-                    // Edit mode relies on the table filled by a grid double-click. The finally
-                    // block below disposes it, so each edit needs a fresh double-click.
+                    // Edit mode relies on the table filled by a grid double-click. cleanData
+                    // disposes it after a successful save, so each edit needs a fresh double-click.
                     row = dtMaterialSistemEditAdd[0];
                 }
 
@@ -148,12 +148,6 @@ namespace Recepture
                 if (row != null)
                 {
                     row = null;
-                }
-
-                if (dtMaterialSistemEditAdd != null)
-                {
-                    dtMaterialSistemEditAdd.Dispose();
-                    dtMaterialSistemEditAdd = null;
                 }
             }
             return true;

@@ -157,13 +157,6 @@ namespace Recepture
                 {
                     materialTipPodlagaRow = null;
                 }
-                // Runs after both success and failure, so every further edit needs a new
-                // double-click to reload the row.
-                if (dtMaterialTipPodlogeEditAdd != null)
-                {
-                    dtMaterialTipPodlogeEditAdd.Dispose();
-                    dtMaterialTipPodlogeEditAdd = null;
-                }
             }
             return true;
         }

@@ -124,11 +124,6 @@ namespace Recepture
                 {
                     row = null;
                 }
-                if (dtMaterialUVObstojnostEditAdd != null)
-                {
-                    dtMaterialUVObstojnostEditAdd.Dispose();
-                    dtMaterialUVObstojnostEditAdd = null;
-                }
             }
             return true;
         }

@@ -283,13 +283,6 @@ namespace Recepture
                 {
                     row = null;
                 }
-                // The edit table is disposed and cleared after every save, so editing again
-                // requires loading the recipe again.
-                if (dtRecepturaEditAdd != null)
-                {
-                    dtRecepturaEditAdd.Dispose();
-                    dtRecepturaEditAdd = null;
-                }
                 if (dtPostavka != null)
                 {
                     dtPostavka.Dispose();
@@ -298,7 +291,14 @@ namespace Recepture
             }
 
             // A failed save is reported through the message box and returns false from the catch,
-            // so the caller keeps the typed recipe.
+            // so the caller keeps the typed recipe and its edit table for the corrected save.
+            // After a successful one the edit table is disposed and cleared, so editing again
+            // requires loading the recipe again.
+            if (dtRecepturaEditAdd != null)
+            {
+                dtRecepturaEditAdd.Dispose();
+                dtRecepturaEditAdd = null;
+            }
             return true;
         }
 

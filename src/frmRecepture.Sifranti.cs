@@ -74,9 +74,9 @@ namespace Recepture
                         category = dtKategorijaMaterialaEditAdd.NewKATEGORIJARow();
                     }
                     else if (rbKategorijaMaterialaUredi.Checked) {
-                        // Edit mode reuses the row loaded by updateKategorijaMaterialaData. The
-                        // finally block disposes that table afterwards, so editing again needs a
-                        // new load.
+                        // Edit mode reuses the row loaded by updateKategorijaMaterialaData. A
+                        // successful save disposes that table afterwards, so editing again needs a
+                        // new load; a failed one keeps it for the corrected save.
                         category = dtKategorijaMaterialaEditAdd[0];
                     }
 
@@ -101,11 +101,11 @@ namespace Recepture
                     {
                         category = null;
                     }
-                    if (dtKategorijaMaterialaEditAdd != null)
-                    {
-                        dtKategorijaMaterialaEditAdd.Dispose();
-                        dtKategorijaMaterialaEditAdd = null;
-                    }
+                }
+                if (dtKategorijaMaterialaEditAdd != null)
+                {
+                    dtKategorijaMaterialaEditAdd.Dispose();
+                    dtKategorijaMaterialaEditAdd = null;
                 }
                 return true;
             }
@@ -291,8 +291,8 @@ namespace Recepture
                 }
                 else if (rbStrankaUredi.Checked)
                 {
-                    // Edit mode reuses the table loaded by updateStrankaData; it is disposed in
-                    // finally, so each edit needs a fresh load.
+                    // Edit mode reuses the table loaded by updateStrankaData; a successful save
+                    // disposes it, so each edit needs a fresh load.
                     stranka = dtStrankaEditAdd[0];
                 }
 
@@ -329,13 +329,14 @@ namespace Recepture
                 {
                     stranka = null;
                 }
-                if (dtStrankaEditAdd != null)
-                {
-                    dtStrankaEditAdd.Dispose();
-                    dtStrankaEditAdd = null;
-                }
             }
-            // A failed update returns false from the catch, so the caller keeps the typed data.
+            // A failed update returns false from the catch, so the caller keeps the typed data
+            // and the edit table.
+            if (dtStrankaEditAdd != null)
+            {
+                dtStrankaEditAdd.Dispose();
+                dtStrankaEditAdd = null;
+            }
             return true;
         }
 

@@ -292,6 +292,81 @@ namespace Recepture.Tests
         }
 
         [Fact]
+        public void EditCorrectedAfterAFailedSaveIsSavedIntoTheSameRow()
+        {
+            string a = Material("A"), b = Material("B");
+            SifrantiTests.AddKategorija("K" + id, "KATEGORIJA" + id);
+            SifrantiTests.AddStranka("S" + id, "Stranka " + id, 1000);
+            Global.receptureBL.updateRecepturaData(Recipe("F" + id, DateTime.Now), Items(a, "600", b, "400"), ReceptureType.recepturaAdd);
+            int idRecepture = IdOf("F" + id);
+            using (frmRecepture main = Ui.MainWindow())
+            {
+                TabControl ribbon = Ui.Find<TabControl>(main, "tcRibbon");
+                ribbon.SelectedTab = Ui.Find<TabPage>(main, "tpSifranti");
+                Ui.Click(main, "btnVnosKategorije");
+                Ui.Find<RadioButton>(main, "rbKategorijaMaterialaUredi").Checked = true;
+                Ui.Type(main, "tbKategorijaSearch", id);
+                SifrantiTests.DoubleClick(main, "dgvKategorijeMateriala", "sifra_kategorije", "K" + id);
+                Ui.Type(main, "tbKategorijaSifra", "K" + id + " je predolga");
+                Assert.Single(Ui.Messages(() => Ui.Click(main, "btnKategorijaMaterialaSave")));
+                Ui.Type(main, "tbKategorijaSifra", "KP" + id);
+                Assert.Empty(Ui.Messages(() => Ui.Click(main, "btnKategorijaMaterialaSave")));
+                Assert.Equal("KP" + id, SifrantiTests.Value("SELECT sifra_kategorije FROM KATEGORIJA WHERE ime = @v", "KATEGORIJA" + id));
+
+                Ui.Click(main, "btnVnosStrank");
+                Ui.Find<RadioButton>(main, "rbStrankaUredi").Checked = true;
+                SifrantiTests.DoubleClick(main, "dgvStranka", "sifra", "S" + id);
+                Ui.Messages(() => Ui.Type(main, "tbStrankaPostnaStevilka", "99"));
+                Assert.Single(Ui.Messages(() => Ui.Click(main, "btnStrankaShrani")));
+                Ui.Type(main, "tbStrankaPostnaStevilka", "2000");
+                Assert.Empty(Ui.Messages(() => Ui.Click(main, "btnStrankaShrani")));
+                Assert.Equal(2000, SifrantiTests.Value("SELECT postnaStevilka FROM STRANKA WHERE sifra = @v", "S" + id));
+
+                // Each option dialog (button, stem of its control names, name box, table): the
+                // failed rename's warning, then the corrected rename's messages and the row's id
+                // before and after it.
+                foreach (string[] d in new[] { new[] { "btnMaterialSistem", "Sistem", "tbNazivSistema", "MaterialSistem" },
+                    new[] { "btnVnosKlasicniOnecoat", "KlasicniOnecoat", "tbNazivKlasicniOnecoat", "MaterialKlasicniOnecoat" },
+                    new[] { "btnVnosTipaPodlage", "TipPodloge", "tbNazivTipPodloge", "MaterialTipPodlage" },
+                    new[] { "btnMaterialUVOdpornost", "UVObstojnost", "tbNazivUVObstojnost", "MaterialUVObstojnost" },
+                    new[] { "btnMaterialOrodjeNanos", "OrodjeNanos", "tbNazivOrodjeNanos", "MaterialOrodjeNanos" } })
+                {
+                    string sql = "SELECT id" + d[3] + " FROM " + d[3] + " WHERE naziv" + d[3] + " = @v";
+                    List<string> failed = null, corrected = null;
+                    object before = null;
+                    Ui.Modal<Form>(() => Ui.Click(main, d[0]), dialog =>
+                    {
+                        Ui.Type(dialog, d[2], "staro " + id);
+                        Ui.Click(dialog, "btn" + d[1] + "Shrani");
+                        before = SifrantiTests.Value(sql, "staro " + id);
+                        Ui.Find<RadioButton>(dialog, "rb" + d[1] + "Uredi").Checked = true;
+                        SifrantiTests.DoubleClick(dialog, "dgv" + d[1], "naziv" + d[3], "staro " + id);
+                        Ui.Type(dialog, d[2], new string('x', 101));
+                        failed = Ui.Messages(() => Ui.Click(dialog, "btn" + d[1] + "Shrani"));
+                        Ui.Type(dialog, d[2], "novo " + id);
+                        corrected = Ui.Messages(() => Ui.Click(dialog, "btn" + d[1] + "Shrani"));
+                    });
+                    Assert.Equal(new[] { "Pri shranjevanju podatkov je prišlo do napake!!!" }, failed);
+                    Assert.Empty(corrected);
+                    Assert.Equal(before, SifrantiTests.Value(sql, "novo " + id));
+                }
+
+                ribbon.SelectedTab = Ui.Find<TabPage>(main, "tpRecepture");
+                Ui.Click(main, "btnKreiranjeRecepture");
+                EditMode(main, "F" + id);
+                Code(main, "NI" + id);
+                Add(main, "100");
+                Ui.Click(main, "btnPretvoriVTisoc");
+                Assert.Single(Ui.Messages(() => Ui.Click(main, "btnVnesiRecepturo")));
+                Remove(main, 2);
+                Ui.Click(main, "btnPretvoriVTisoc");
+                Assert.Empty(Ui.Messages(() => Ui.Click(main, "btnVnesiRecepturo")));
+            }
+            Assert.Equal(idRecepture, Global.receptureBL.selectReceptureByKoda("F" + id).Single().id_recepture);
+            Assert.Equal(new[] { a + "=600", b + "=400" }, Lines(idRecepture));
+        }
+
+        [Fact]
         public void MaterialUsedByARecipeListsItForTheDeleteCheck()
         {
             string used = Material("A"), unused = Material("B");

@@ -38,7 +38,7 @@ namespace Recepture.Tests
         }
 
         /// <summary>Double-clicks the grid's first row whose column holds the value, as the mouse does.</summary>
-        private static void DoubleClick(Control parent, string grid, string column, string value)
+        internal static void DoubleClick(Control parent, string grid, string column, string value)
         {
             DataGridView dgv = Ui.Find<DataGridView>(parent, grid);
             DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)[column].ToString() == value);
@@ -62,7 +62,7 @@ namespace Recepture.Tests
         }
 
         /// <summary>The first value the query finds for @v.</summary>
-        private static object Value(string sql, string value)
+        internal static object Value(string sql, string value)
         {
             using (Npgsql.NpgsqlConnection con = Database.Open())
             {
@@ -228,7 +228,7 @@ namespace Recepture.Tests
             Global.receptureBL.updateVrstaMaterialaData(dt);
         }
 
-        private static void AddKategorija(string sifra, string ime)
+        internal static void AddKategorija(string sifra, string ime)
         {
             DsKategorijaMaterialaEditAdd.KATEGORIJADataTable dt = new DsKategorijaMaterialaEditAdd.KATEGORIJADataTable();
             DsKategorijaMaterialaEditAdd.KATEGORIJARow row = dt.NewKATEGORIJARow();
@@ -238,7 +238,7 @@ namespace Recepture.Tests
             Global.receptureBL.updateKategorijaMaterialaData(dt);
         }
 
-        private static void AddStranka(string sifra, string naziv, int? postnaStevilka)
+        internal static void AddStranka(string sifra, string naziv, int? postnaStevilka)
         {
             DsStrankaEditAdd.STRANKADataTable dt = new DsStrankaEditAdd.STRANKADataTable();
             DsStrankaEditAdd.STRANKARow row = dt.NewSTRANKARow();

@@ -222,9 +222,9 @@ namespace Recepture
             double ostalo = 0;
             ostalo = (delovniNalogRazlikaKonverter1 * procentKonverter2) / delovniNalogKonverter1Procent;
 
-            // The first two "90." rows in Select order receive the split. Fewer than two such rows
-            // throws IndexOutOfRangeException.
-            DataRow[] rowsKonverter = dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'");
+            // The first two converter rows (codes 80.x to 99.x) in Select order receive the split.
+            // Fewer than two such rows throws IndexOutOfRangeException.
+            DataRow[] rowsKonverter = dtDelovniNalogMaterialEditAdd.Select("(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')");
             rowsKonverter[0]["kolicina"] = Math.Round(k, 3).ToString();
             rowsKonverter[1]["kolicina"] = Math.Round(ostalo, 3).ToString();
 

@@ -718,9 +718,9 @@ namespace Recepture
         {
             if (dtDelovniNalogMaterialEditAdd != null)
             {
-                // Nothing happens unless the table holds exactly two rows whose code starts with
-                // "90.". With any other count, typing a percentage changes no quantities.
-                if (dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'").Length == 2)
+                // Nothing happens unless the table holds exactly two converter rows (codes 80.x to
+                // 99.x). With any other count, typing a percentage changes no quantities.
+                if (dtDelovniNalogMaterialEditAdd.Select("(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')").Length == 2)
                 {
                     // procentKonverter1 is reset from the stored converter 1 share on every
                     // keystroke, so converter 2 always comes out of the original share. With

@@ -674,9 +674,9 @@ namespace Recepture
                     return;
                 }
 
-                if (dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'").Length == 1)
+                if (dtDelovniNalogMaterialEditAdd.Select("(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')").Length == 1)
                 {
-                    foreach (DataRow row in dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'"))
+                    foreach (DataRow row in dtDelovniNalogMaterialEditAdd.Select("(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')"))
                     {
                         // These rows were added in this session and are still in the Added state,
                         // so Delete removes them from the table outright. Later counts and Rows
@@ -694,9 +694,9 @@ namespace Recepture
                 // After the single-row case above deletes its row, this count is zero. So at most
                 // one branch removes entries per call: one entry for one converter row, two for
                 // two.
-                if (dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'").Length == 2)
+                if (dtDelovniNalogMaterialEditAdd.Select("(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')").Length == 2)
                 {
-                    foreach (DataRow row in dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'"))
+                    foreach (DataRow row in dtDelovniNalogMaterialEditAdd.Select("(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')"))
                     {
                         row.Delete();
                     }
@@ -767,11 +767,11 @@ namespace Recepture
             try
             {
 
-                if (dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'").Length == 2)
+                if (dtDelovniNalogMaterialEditAdd.Select("(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')").Length == 2)
                 {
-                    DataRow[] rows = dtDelovniNalogMaterialEditAdd.Select("koda LIKE '90.%'");
+                    DataRow[] rows = dtDelovniNalogMaterialEditAdd.Select("(koda >='80.%' AND koda <= '99.%' OR koda LIKE '99.%')");
 
-                    // Only the second "90." match is removed, on the assumption that it is the
+                    // Only the second converter match is removed, on the assumption that it is the
                     // converter-2 row and the first belongs to converter 1. The price entries
                     // removed are the last ones for the same reason.
                     rows[1].Delete();

@@ -485,8 +485,14 @@ namespace Recepture.Tests
                 Assert.Empty(Ui.Messages(() => pasta.Text = "70,5"));
                 enter("tbDelovniNalogKonverterDva", "99.5" + u);
                 Assert.Equal("Konverter 99", Ui.Find<TextBox>(main, "tbDelovniNalogNazivKonverterjaDva").Text);
+                // Its share comes out of converter 1's, as for a converter 2 of 90.x; removing it takes its line away.
+                main.ActiveControl = Ui.Find<TextBox>(main, "tbDelovniNalogKonverterDvaProcent");
+                Ui.Type(main, "tbDelovniNalogKonverterDvaProcent", "10");
+                Assert.Equal("19,5", konverter.Text);
+                Assert.Equal(new[] { "211,50", "521,21", "267,29" }, Kolicine(main));
                 Assert.Empty(Ui.Messages(() => Ui.Click(main, "btnOdstraniKonverterDva")));
                 Assert.Equal(new[] { "", "29,5" }, new[] { Ui.Find<TextBox>(main, "tbDelovniNalogKonverterDva").Text, konverter.Text });
+                Assert.Equal(new[] { "211,50", "788,50" }, Kolicine(main));
             }
         }
 
